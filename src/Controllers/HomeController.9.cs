@@ -1,0 +1,181 @@
+using System.Globalization;
+using System.Web;
+using System.Web.Mvc;
+using MVCRenneRa.DailyWorkEntryServiceReference;
+using System;
+using MVCRenneRa.Common;
+
+namespace MVCRenneRa.Controllers
+{
+    public partial class HomeController : Controller
+    {
+        
+        private DailyWorkEntryServiceClient objServiceClient = new DailyWorkEntryServiceClient();
+        private ServiceContract objServiceContract = new ServiceContract();
+        private ClassUserFunctions objClassUserFunctions = new ClassUserFunctions();
+        private string strNewPasswordReset = "123";
+        #region HolidayAction
+        public ActionResult HolidayUpdate(dbmlHolidayView objdbmlHolidayView)
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                returndbmlHoliday objreturndbmlHoliday = new returndbmlHoliday();
+                try
+                {
+                    String strDate = DateTime.ParseExact(Convert.ToString(objdbmlHolidayView.ZZHolidayDate), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                    objdbmlHolidayView.ZZHolidayDate = Convert.ToString(strDate);
+                    objreturndbmlHoliday = objServiceClient.HolidayUpdate(objdbmlHolidayView, objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlHoliday.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        public ActionResult HolidayDelete(int HolidayId)
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                returndbmlHoliday objreturndbmlHoliday = new returndbmlHoliday();
+                try
+                {
+                    objreturndbmlHoliday = objServiceClient.HolidayDelete(HolidayId, objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlHoliday.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        #endregion HolidayAction
+        public ActionResult EmployeeGetTodayBirthEmployee()
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                returndbmlEmployee objreturndbmlEmployee = new returndbmlEmployee();
+                try
+                {
+                    objreturndbmlEmployee = objServiceClient.EmployeeGetTodayBirthEmployee(objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlEmployee.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlEmployee, Status = strMassage, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        #region DailyWorkEntryAction
+        public ActionResult DailyWorkEntryDelete(int intDailyWorkEntryId)
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                returndbmlStatus objreturndbmlStatus = new returndbmlStatus();
+                try
+                {
+                    objreturndbmlStatus = objServiceClient.DailyWorkEntryDelete(intDailyWorkEntryId, objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlStatus.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlStatus, Status = strMassage, StatusId = objreturndbmlStatus.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        #endregion DailyWorkEntryAction
+        #region AttendanceRegisterAction
+        public ActionResult AttendanceRegisterGenerateOpeningLeavesByMonth(string Year, string Month)
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                returndbmlAttendanceRegisterView objreturndbmlAttendanceRegisterView = new returndbmlAttendanceRegisterView();
+                try
+                {
+                    objreturndbmlAttendanceRegisterView = objServiceClient.AttendanceRegisterGenerateOpeningLeavesByMonth(Convert.ToInt32(Year), Convert.ToInt32(Month), objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlAttendanceRegisterView.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        public ActionResult AttendanceRegisterGenerateBalanceLeavesByMonth(string Year, string Month)
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                returndbmlAttendanceRegisterView objreturndbmlAttendanceRegisterView = new returndbmlAttendanceRegisterView();
+                try
+                {
+                    objreturndbmlAttendanceRegisterView = objServiceClient.AttendanceRegisterGenerateBalanceLeavesByMonth(Convert.ToInt32(Year), Convert.ToInt32(Month), objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlAttendanceRegisterView.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        public ActionResult AttendanceRegisterGetByMonthEmployeeIdMonth(string MonthDate)
+        {
+            if (Session["UserId"] == null)
+            {
+                return RedirectToAction("Login", "Home");
+            }
+            else
+            {
+                String strMassage = "Invalid";
+                String strMonthDate = DateTime.ParseExact(MonthDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                returndbmlAttendanceRegisterView objreturndbmlAttendanceRegisterView = new returndbmlAttendanceRegisterView();
+                try
+                {
+                    objreturndbmlAttendanceRegisterView = objServiceClient.AttendanceRegisterGetByMonthEmployeeId(strMonthDate,Convert.ToInt32(Session["UserId"]), objServiceContract.GetSecurityInfo());
+                    strMassage = objreturndbmlAttendanceRegisterView.objdbmlStatus.Status;
+                }
+                catch (Exception ex)
+                {
+                    strMassage = ex.Message;
+                }
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+            }
+        }
+        #endregion AttendanceRegisterAction
+    }
+}
