@@ -12,7 +12,6 @@ using System.Net.Mail;
 
 using MVCRenneRa.Models;
 using MVCRenneRa.DailyWorkEntryServiceReference;
-using MVCRenneRa.SecurityService;
 using MVCRenneRa.Common;
 
 

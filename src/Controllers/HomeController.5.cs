@@ -12,14 +12,9 @@ using System.Collections.ObjectModel;
 
 
 using MVCRenneRa.Models;
-using MVCRenneRa.AccountServiceReference;
 using MVCRenneRa.Common;
 using MVCRenneRa.DailyWorkEntryServiceReference;
-using MVCRenneRa.ExecutiveServiceReference;
-using MVCRenneRa.ProjectAndWorkDetailServiceReference;
 
-using MVCRenneRa.ToDoListServiceReference;
-using MVCRenneRa.MENUServiceReference;
 
 namespace MVCRenneRa.Controllers
 {
