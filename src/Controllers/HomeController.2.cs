@@ -301,7 +301,7 @@ namespace MVCRenneRa.Controllers
                             }
 
                             string endTimestr = SetStartTime();
-                            if (endTimestr == null)
+                            if (string.IsNullOrEmpty(endTimestr))
                             {
                                 mesg = "Please Save End Time, before resume for this new  row.";
                                 return Json(new

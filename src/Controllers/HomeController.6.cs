@@ -518,6 +518,12 @@ namespace MVCRenneRa.Controllers
                     Response.End();
                 }
             }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Response.End aborts the request; Mono does not always raise the abort again after
+                // a catch of Exception, and the view would then follow the file.
+                throw;
+            }
             catch (Exception)
             {
 
@@ -571,6 +577,12 @@ namespace MVCRenneRa.Controllers
                     Response.End();
                 }
 
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Response.End aborts the request; Mono does not always raise the abort again after
+                // a catch of Exception, and the view would then follow the file.
+                throw;
             }
             catch (Exception)
             {
@@ -634,6 +646,12 @@ namespace MVCRenneRa.Controllers
                     Response.Flush();
                     Response.End();
                 }
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Response.End aborts the request; Mono does not always raise the abort again after
+                // a catch of Exception, and the view would then follow the file.
+                throw;
             }
             catch (Exception)
             {

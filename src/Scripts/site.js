@@ -65,3 +65,17 @@ function exportTo(url, reportType) {
     document.body.appendChild(form);
     form.submit();
 }
+
+// Table rows of text cells, one per item, from the given keys ("/Date(ms)/" values shown as dates).
+function tableRows(items, keys) {
+    var html = "";
+    for (var i = 0; i < (items || []).length; i++) {
+        html += "<tr>";
+        for (var k = 0; k < keys.length; k++) {
+            var v = items[i][keys[k]];
+            html += "<td>" + text(toDate(v) ? jsonDate(v) : v) + "</td>";
+        }
+        html += "</tr>";
+    }
+    return html;
+}
