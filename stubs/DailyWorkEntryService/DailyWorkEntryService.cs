@@ -8,7 +8,7 @@
 //   Queries answer 1 and an empty list ("No Record Found") when nothing matches. EmployeeGetByEmpId:
 //   3 unknown or inactive login code, 2 wrong password. CheckUserPassword: 10 when it does not match.
 // * Text dates arrive "MM/dd/yyyy" and go out "dd/MM/yyyy"; times "hh:mm tt"; task rows' FromTime and
-//   ToTime "MM/dd/yyyy hh:mm tt"; durations "HH:mm"; "" when unset. Employee 0 in a report or thumb
+//   ToTime "MM/dd/yyyy hh:mm tt" (null while unset, as the controllers test); durations "HH:mm"; "" when unset. Employee 0 in a report or thumb
 //   query means everyone (the administrator's own days left out). Calls run one at a time.
 // * Thumb import: per active employee but the administrator, the date's first punch is the in time
 //   and the last (of two or more) the out time: Present (23), or Extra Working Day (26) on a holiday
@@ -46,6 +46,7 @@ namespace DailyWorkEntryService
         private static dbmlStatus Fail(string strText) { return Status(2, strText); }
         private static ObservableCollection<T> List<T>(IEnumerable<T> e) { return new ObservableCollection<T>(e ?? new T[0]); }
         private static string Text(DateTime? dt, string strFormat) { return dt.HasValue ? dt.Value.ToString(strFormat, DataStore.objCulture) : ""; }
+        private static string TextOrNull(DateTime? dt, string strFormat) { return dt.HasValue ? Text(dt, strFormat) : null; }
         private static string HHmm(int intMinutes) { return string.Format("{0:00}:{1:00}", intMinutes / 60, intMinutes % 60); }
         private static DateTime Now() { DateTime dt = DateTime.Now; return dt.Date.AddHours(dt.Hour).AddMinutes(dt.Minute); }
         private static int Minutes(DateTime? dtFrom, DateTime? dtTo) { return dtFrom.HasValue && dtTo > dtFrom ? (int)(dtTo.Value - dtFrom.Value).TotalMinutes : 0; }
@@ -85,7 +86,7 @@ namespace DailyWorkEntryService
             {
                 DailyWorkEntryDetailId = r.DailyWorkEntryDetailId, DailyWorkEntryId = r.DailyWorkEntryId, WorkTypeId = r.CategoryPropId, WorkType = Property(r.CategoryPropId),
                 ClientName = Client(r.ClientId), ProjectName = Project(r.ProjectId), MenuName = r.MenuName, TabName = r.TabName, Description = r.Description, FromDateTime = r.FromTime,
-                FromTime = Text(r.FromTime, "MM/dd/yyyy hh:mm tt"), ToTime = Text(r.ToTime, "MM/dd/yyyy hh:mm tt"), FromDate = Text(r.FromTime, "dd/MM/yyyy"), ToTdate = Text(r.ToTime, "dd/MM/yyyy")
+                FromTime = TextOrNull(r.FromTime, "MM/dd/yyyy hh:mm tt"), ToTime = TextOrNull(r.ToTime, "MM/dd/yyyy hh:mm tt"), FromDate = TextOrNull(r.FromTime, "dd/MM/yyyy"), ToTdate = TextOrNull(r.ToTime, "dd/MM/yyyy")
             };
         }
         private dbmlDailyThumbEntryView View(clsThumbEntry t)
