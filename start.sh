@@ -35,7 +35,7 @@ else
     mono "$SERVICE_EXE" "$SERVICE_PORT" &
     pids+=($!)
 fi
-fastcgi-mono-server4 /applications=/:"$here/src" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" &
+TMPDIR="$RUN_DIR/tmp" fastcgi-mono-server4 /applications=/:"$here/src" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" &
 pids+=($!)
 nginx -p "$RUN_DIR" -c "$RUN_DIR/nginx.conf" -g 'daemon off;' 2>>"$RUN_DIR/logs/error.log" &
 pids+=($!)

@@ -60,6 +60,12 @@ namespace MVCRenneRa.Controllers
                 }
 
             }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Response.End aborts the request; Mono does not always raise the abort again after
+                // a catch of Exception, and the view would then follow the file.
+                throw;
+            }
             catch (Exception ex)
             {
 
@@ -112,6 +118,12 @@ namespace MVCRenneRa.Controllers
                     Response.End();
                 }
 
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Response.End aborts the request; Mono does not always raise the abort again after
+                // a catch of Exception, and the view would then follow the file.
+                throw;
             }
             catch (Exception ex)
             {
@@ -170,6 +182,12 @@ namespace MVCRenneRa.Controllers
                     Response.End();
                 }
 
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Response.End aborts the request; Mono does not always raise the abort again after
+                // a catch of Exception, and the view would then follow the file.
+                throw;
             }
             catch (Exception ex)
             {
