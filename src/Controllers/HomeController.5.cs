@@ -279,7 +279,7 @@ namespace MVCRenneRa.Controllers
                         Session["rptDailyWorkEntryDetail"] = null;
                         objrptDailyWorkEntryDetail = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a=> a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && !(a.PropertyId == Convert.ToInt32(HardCodeValues.TeaBreak))).ToList();
 
-                        objrptDailyWorkEntryCollection = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail;
+                        objrptDailyWorkEntryCollection = new ObservableCollection<dbmlrptDailyWorkEntryDetail>(objrptDailyWorkEntryDetail);
                         Session["rptDailyWorkEntryDetail"] = objrptDailyWorkEntryCollection;
                         if (objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Count > 0)
                         {

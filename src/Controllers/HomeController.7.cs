@@ -23,7 +23,7 @@ namespace MVCRenneRa.Controllers
             {
                 if (Session["DailyAttendanceImp"] != null && ReportType != "")
                 {
-                    GridView gridview = new GridView();
+                    GridView gridview = new ExportGridView();
                     string FileName = "";
                     FileName = "Attendance Import";
                     ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView> ObjDailyThumbEntryView = Session["DailyAttendanceImp"] as ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView>;
@@ -83,7 +83,7 @@ namespace MVCRenneRa.Controllers
             {
                 if (Session["ExportThumbTime"] != null && ReportType != "")
                 {
-                    GridView gridview = new GridView();
+                    GridView gridview = new ExportGridView();
                     string FileName = "";
                     FileName = "Attendance Import";
                     ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView> ObjDailyThumbEntryView = Session["ExportThumbTime"] as ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView>;
@@ -141,7 +141,7 @@ namespace MVCRenneRa.Controllers
             {
                 if (Session["ExportAttendanceRegister"] != null && ReportType != "")
                 {
-                    GridView gridview = new GridView();
+                    GridView gridview = new ExportGridView();
                     string FileName = "";
                     FileName = "Attendance Register";
                     ObservableCollection<DailyWorkEntryServiceReference.dbmlAttendanceRegisterView> ObjAttendanceRegisterView = Session["ExportAttendanceRegister"] as ObservableCollection<DailyWorkEntryServiceReference.dbmlAttendanceRegisterView>;

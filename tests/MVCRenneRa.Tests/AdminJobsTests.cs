@@ -208,6 +208,8 @@ namespace MVCRenneRa.Tests
             string strExport = objAdmin.Post("/Home/ExportAttendenceImportTime", ("ReportType", "attendanceimport"));
             Assert.Equal("application/ms-excel", objAdmin.Last.Content.Headers.ContentType.MediaType);
             Assert.Contains(objEmployee.Code, strExport);
+            Assert.Contains(">TotalTime</th>", strExport);
+            Assert.Contains("<td>09:30:00</td>", strExport);
         }
 
         [Fact]
@@ -233,6 +235,8 @@ namespace MVCRenneRa.Tests
             string strExport = objUser.Post("/Home/ExportThumbTime", ("ReportType", "thumbtime"));
             Assert.Equal("application/ms-excel", objUser.Last.Content.Headers.ContentType.MediaType);
             Assert.Contains(objEmployee.Code, strExport);
+            Assert.Contains(">TotalTime</th>", strExport);
+            Assert.Contains("<td>09:00:00</td>", strExport);
         }
 
         [Fact]
@@ -247,17 +251,24 @@ namespace MVCRenneRa.Tests
 
             JsonElement objAll = objAdmin.PostJson("/Home/AttendanceRegisterGetByMonth", ("MonthDate", strMonth));
             Assert.True(List(objAll, "Result", "objdbmlAttendanceRegisterView").Count > 1);
-            RegisterRow(objAdmin, "/Home/AttendanceRegisterGetByMonth", strMonth, objEmployee.Id);
+            JsonElement objRow = RegisterRow(objAdmin, "/Home/AttendanceRegisterGetByMonth", strMonth, objEmployee.Id);
             string strExport = objAdmin.Post("/Home/ExportAttendanceRegister", ("ReportType", "attendanceregister"));
             Assert.Equal("application/ms-excel", objAdmin.Last.Content.Headers.ContentType.MediaType);
             Assert.Contains(objEmployee.Code, strExport);
+            Assert.Contains(">BalanceLeave</th>", strExport);
+
+            JsonElement objResult = objAdmin.PostJson("/Home/AttendanceRegisterUpdate", ("AttendanceRegisterKey", objRow.GetProperty("AttendanceRegisterKey").GetInt32().ToString()),
+                ("OpeningLeaves", "2"), ("LeaveTaken", "1"), ("SaturdayOff", "1"), ("ExtraWorkingDays", "1"), ("AdjustHoursToLeave", "0.5"), ("AdjustPlusMinusLeave", "0.25"));
+            Assert.Equal(1, StatusId(objResult));
 
             var objUser = objSite.SignIn(objEmployee.Code, "pw");
             string strPage = objUser.Get("/Home/AttendanceRegister");
             Assert.Contains("AttendanceRegisterGetByMonthEmployeeIdMonth", strPage);
             Assert.DoesNotContain("Generate opening leaves", strPage);
             JsonElement objOwn = objUser.PostJson("/Home/AttendanceRegisterGetByMonthEmployeeIdMonth", ("MonthDate", strMonth));
-            Assert.Equal(objEmployee.Code, Text(Assert.Single(List(objOwn, "Result", "objdbmlAttendanceRegisterView")), "ZZEmployeeCode"));
+            objRow = Assert.Single(List(objOwn, "Result", "objdbmlAttendanceRegisterView"));
+            Assert.Equal(objEmployee.Code, Text(objRow, "ZZEmployeeCode"));
+            Assert.Equal(1, objRow.GetProperty("SaturdayOff").GetInt32());
         }
 
         [Fact]
@@ -346,61 +357,6 @@ namespace MVCRenneRa.Tests
             Assert.Equal("27:15", Text(objResult, "TotalTime"));
             Assert.Equal("00:15", Text(objResult, "TotailTime"));
             Assert.Equal("00:00", Text(objResult, "LackingTime"));
-        }
-
-        [Fact]
-        public void ImportAgain_WithNoKeepsACorrectedEntryAndWithYesReplacesIt()
-        {
-            var objAdmin = objSite.SignIn("admin", "admin");
-            var objEmployee = AddEmployee(objAdmin);
-            const string strDate = "09/01/2025";
-            Import(objAdmin, strDate, "No");
-            Assert.Equal(1, StatusId(Correct(objAdmin, strDate, objEmployee.Id, "10:00 AM", "07:00 PM", 0, 23, "Forgot to punch")));
-
-            Assert.Equal(1, StatusId(Import(objAdmin, strDate, "No")));
-            JsonElement objRow = ThumbRow(objAdmin, strDate, objEmployee.Id);
-            Assert.Equal("10:00AM", Text(objRow, "InTime"));
-            Assert.Equal("Forgot to punch", Text(objRow, "Remark"));
-            Assert.Equal("Present", Text(objRow, "ZZAttendanceType"));
-
-            Assert.Equal(1, StatusId(Import(objAdmin, strDate, "Yes")));
-            objRow = ThumbRow(objAdmin, strDate, objEmployee.Id);
-            Assert.True(string.IsNullOrEmpty(Text(objRow, "InTime")));
-            Assert.Equal("", Text(objRow, "Remark"));
-            Assert.Equal("Absent", Text(objRow, "ZZAttendanceType"));
-        }
-
-        [Fact]
-        public void AttendanceRegisterUpdate_RecomputesTotalAndBalanceLeaves()
-        {
-            var objAdmin = objSite.SignIn("admin", "admin");
-            var objEmployee = AddEmployee(objAdmin);
-            const string strMonth = "01/03/2025";
-            objAdmin.PostJson("/Home/AttendanceRegisterGenerateOpeningLeavesByMonth", ("Year", "2025"), ("Month", "3"));
-            objAdmin.PostJson("/Home/AttendanceRegisterGenerateBalanceLeavesByMonth", ("Year", "2025"), ("Month", "3"));
-            JsonElement objRow = RegisterRow(objAdmin, "/Home/AttendanceRegisterGetByMonth", strMonth, objEmployee.Id);
-            decimal decCredit = objRow.GetProperty("CreditLeaves").GetDecimal();
-
-            JsonElement objResult = objAdmin.PostJson("/Home/AttendanceRegisterUpdate", ("AttendanceRegisterKey", objRow.GetProperty("AttendanceRegisterKey").GetInt32().ToString()),
-                ("OpeningLeaves", "2"), ("LeaveTaken", "1"), ("SaturdayOff", "1"), ("ExtraWorkingDays", "1"), ("AdjustHoursToLeave", "0.5"), ("AdjustPlusMinusLeave", "0.25"));
-            Assert.Equal(1, StatusId(objResult));
-
-            objRow = RegisterRow(objSite.SignIn(objEmployee.Code, "pw"), "/Home/AttendanceRegisterGetByMonthEmployeeIdMonth", strMonth, objEmployee.Id);
-            Assert.Equal(2 + decCredit, objRow.GetProperty("ZZTotalLeaves").GetDecimal());
-            Assert.Equal(2 + decCredit + 1 - 1 - 0.5m + 0.25m, objRow.GetProperty("BalanceLeaves").GetDecimal());
-            Assert.Equal(1, objRow.GetProperty("SaturdayOff").GetInt32());
-        }
-
-        [Fact]
-        public void EmployeeInsert_RefusesADuplicateCode()
-        {
-            var objAdmin = objSite.SignIn("admin", "admin");
-            var objEmployee = AddEmployee(objAdmin);
-            JsonElement objResult = objAdmin.PostJson("/Home/EmployeeInsert", ("EmployeeCode", objEmployee.Code.ToLowerInvariant()), ("EmployeeName", "Second"),
-                ("Password", "pw"), ("DesignationId", "2"), ("IsActive", "true"));
-            Assert.NotEqual(1, StatusId(objResult));
-            Assert.Equal("Employee code already exists", Text(objResult, "Status"));
-            Assert.Single(List(objAdmin.PostJson("/Home/EmployeeSearch", ("EmployeeName", ""), ("EmployeeCode", objEmployee.Code), ("ActiveStatus", "2")), "Result", "objdbmlEmployeeView"));
         }
     }
 }

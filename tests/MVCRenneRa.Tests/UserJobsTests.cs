@@ -229,14 +229,16 @@ namespace MVCRenneRa.Tests
             Assert.Contains("Citrus Health", strPage);
             Assert.Contains("Meeting", strPage);
             SaveRow(objBrowser, strToday, 0, 1, "12:00 AM", "01:00 AM", "History task");
+            SaveRow(objBrowser, strToday, 0, 3, "01:00 AM", "01:30 AM", "History lunch", 0);
 
-            JsonElement objReport = objBrowser.PostJson("/Home/rptDailyWorkEntryEmployeeGetData", ("FromDate", strToday), ("ToDate", strToday), ("ClientId", "1"), ("ProjectId", ""), ("PropertyId", ""));
+            JsonElement objReport = objBrowser.PostJson("/Home/rptDailyWorkEntryEmployeeGetData", ("FromDate", strToday), ("ToDate", strToday), ("ClientId", ""), ("ProjectId", ""), ("PropertyId", ""));
             Assert.Equal("History task", Text(Assert.Single(Rows(objReport, "rptDailyWorkEntry")), "Description"));
             Assert.Equal("01:00", Text(objReport, "TotalTime"));
 
             string strFile = objBrowser.Post("/Home/ExportEmployeeHistory", ("ReportType", "employeehistory"));
             Assert.Matches("^attachment; filename=.*\\.xls$", Disposition(objBrowser));
             Assert.Contains("<td>History task</td>", strFile);
+            Assert.DoesNotContain("History lunch", strFile);
         }
 
         [Fact]
