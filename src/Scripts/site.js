@@ -15,7 +15,13 @@ function post(url, data, done) {
     xhr.onload = function () {
         var result;
         try { result = JSON.parse(xhr.responseText); }
-        catch (e) { window.location = "/Home/Login"; return; }
+        catch (e) {
+            // An ended session is sent to the login page, which comes back with status 200; a
+            // failed action answers another status and the user stays on the screen, signed in.
+            if (xhr.status == 200) { window.location = "/Home/Login"; }
+            else { $("msg").textContent = "This could not be done (error " + xhr.status + "). Please check the values entered."; }
+            return;
+        }
         showStatus(result);
         if (done) { done(result); }
     };
