@@ -71,6 +71,14 @@ namespace MVCRenneRa.Tests
             return objResult;
         }
 
+        /// <summary>The file an export button answers, after checking that it comes as an Excel sheet.</summary>
+        private static string Export(Browser objBrowser, string strAction, string strReportType)
+        {
+            string strFile = objBrowser.Post(strAction, ("ReportType", strReportType));
+            Assert.Equal("application/ms-excel", objBrowser.Last.Content.Headers.ContentType.MediaType);
+            return strFile;
+        }
+
         private static JsonElement RegisterRow(Browser objBrowser, string strAction, string strMonthDate, int intEmployeeId)
         {
             JsonElement objResult = objBrowser.PostJson(strAction, ("MonthDate", strMonthDate));
@@ -152,8 +160,7 @@ namespace MVCRenneRa.Tests
                 ("ClientId", "1"), ("ProjectId", "1"), ("PropertyId", "2"));
             Assert.Equal("Test the report", Text(Assert.Single(List(objResult, "rptDailyWorkEntry")), "Description"));
 
-            string strExport = objAdmin.Post("/Home/ExportEmployeeHistory", ("ReportType", "employeehistoryadmin"));
-            Assert.Equal("application/ms-excel", objAdmin.Last.Content.Headers.ContentType.MediaType);
+            string strExport = Export(objAdmin, "/Home/ExportEmployeeHistory", "employeehistoryadmin");
             Assert.Contains("Test the report", strExport);
         }
 
@@ -172,8 +179,7 @@ namespace MVCRenneRa.Tests
             Assert.Equal(new[] { "02/06/2025", "03/06/2025" }, lstDay.Select(d => d.GetProperty("Date").GetString()));
             Assert.Equal("08:30", Text(lstDay[1], "TotalTime"));
 
-            string strExport = objAdmin.Post("/Home/ExportEmployeeTime", ("ReportType", "employeetime"));
-            Assert.Equal("application/ms-excel", objAdmin.Last.Content.Headers.ContentType.MediaType);
+            string strExport = Export(objAdmin, "/Home/ExportEmployeeTime", "employeetime");
             Assert.Contains("03/06/2025", strExport);
 
             Assert.Equal(1, StatusId(objAdmin.PostJson("/Home/DailyWorkEntryDelete", ("intDailyWorkEntryId", lstDay[1].GetProperty("DailyWorkEntryId").GetInt32().ToString()))));
@@ -205,8 +211,7 @@ namespace MVCRenneRa.Tests
             Assert.Equal("09:15AM", Text(objRow, "InTime"));
             Assert.Equal("09:20", Text(objRow, "TotalTime"));
 
-            string strExport = objAdmin.Post("/Home/ExportAttendenceImportTime", ("ReportType", "attendanceimport"));
-            Assert.Equal("application/ms-excel", objAdmin.Last.Content.Headers.ContentType.MediaType);
+            string strExport = Export(objAdmin, "/Home/ExportAttendenceImportTime", "attendanceimport");
             Assert.Contains(objEmployee.Code, strExport);
             Assert.Contains(">TotalTime</th>", strExport);
             Assert.Contains("<td>09:30:00</td>", strExport);
@@ -232,8 +237,7 @@ namespace MVCRenneRa.Tests
             Assert.Equal("09:00 AM", Text(objRow, "InTime"));
             Assert.Equal("09:00", Text(objRow, "TotalTime"));
 
-            string strExport = objUser.Post("/Home/ExportThumbTime", ("ReportType", "thumbtime"));
-            Assert.Equal("application/ms-excel", objUser.Last.Content.Headers.ContentType.MediaType);
+            string strExport = Export(objUser, "/Home/ExportThumbTime", "thumbtime");
             Assert.Contains(objEmployee.Code, strExport);
             Assert.Contains(">TotalTime</th>", strExport);
             Assert.Contains("<td>09:00:00</td>", strExport);
@@ -252,8 +256,7 @@ namespace MVCRenneRa.Tests
             JsonElement objAll = objAdmin.PostJson("/Home/AttendanceRegisterGetByMonth", ("MonthDate", strMonth));
             Assert.True(List(objAll, "Result", "objdbmlAttendanceRegisterView").Count > 1);
             JsonElement objRow = RegisterRow(objAdmin, "/Home/AttendanceRegisterGetByMonth", strMonth, objEmployee.Id);
-            string strExport = objAdmin.Post("/Home/ExportAttendanceRegister", ("ReportType", "attendanceregister"));
-            Assert.Equal("application/ms-excel", objAdmin.Last.Content.Headers.ContentType.MediaType);
+            string strExport = Export(objAdmin, "/Home/ExportAttendanceRegister", "attendanceregister");
             Assert.Contains(objEmployee.Code, strExport);
             Assert.Contains(">BalanceLeave</th>", strExport);
 

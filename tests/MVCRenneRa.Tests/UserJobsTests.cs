@@ -63,10 +63,15 @@ namespace MVCRenneRa.Tests
             return objResult.GetProperty(strName).ToString();
         }
 
-        /// <summary>The export's Content-Disposition as sent (its unquoted file name has spaces, which the typed header refuses).</summary>
-        private static string Disposition(Browser objBrowser)
+        /// <summary>
+        /// The file an export button answers, after checking that it comes as an .xls attachment (the
+        /// header is read as sent: its unquoted file name has spaces, which the typed header refuses).
+        /// </summary>
+        private static string Export(Browser objBrowser, string strAction, string strReportType)
         {
-            return string.Join(";", objBrowser.Last.Content.Headers.NonValidated["Content-Disposition"]);
+            string strFile = objBrowser.Post(strAction, ("ReportType", strReportType));
+            Assert.Matches("^attachment; filename=.*\\.xls$", string.Join(";", objBrowser.Last.Content.Headers.NonValidated["Content-Disposition"]));
+            return strFile;
         }
 
         private static void AssertStatus(JsonElement objResult, int intStatusId, string strStatus)
@@ -215,8 +220,7 @@ namespace MVCRenneRa.Tests
         {
             Browser objBrowser = NewDay(out string strToday);
             SaveRow(objBrowser, strToday, 0, 1, "12:00 AM", "01:00 AM", "Exported task");
-            string strFile = objBrowser.Post("/Home/ExportDailyWorkSheet", ("ReportType", "rptworkdetail"));
-            Assert.Matches("^attachment; filename=.*\\.xls$", Disposition(objBrowser));
+            string strFile = Export(objBrowser, "/Home/ExportDailyWorkSheet", "rptworkdetail");
             Assert.Contains("<td>Exported task</td>", strFile);
             Assert.DoesNotContain("nothing to export", strFile);
         }
@@ -235,8 +239,7 @@ namespace MVCRenneRa.Tests
             Assert.Equal("History task", Text(Assert.Single(Rows(objReport, "rptDailyWorkEntry")), "Description"));
             Assert.Equal("01:00", Text(objReport, "TotalTime"));
 
-            string strFile = objBrowser.Post("/Home/ExportEmployeeHistory", ("ReportType", "employeehistory"));
-            Assert.Matches("^attachment; filename=.*\\.xls$", Disposition(objBrowser));
+            string strFile = Export(objBrowser, "/Home/ExportEmployeeHistory", "employeehistory");
             Assert.Contains("<td>History task</td>", strFile);
             Assert.DoesNotContain("History lunch", strFile);
         }
@@ -257,8 +260,7 @@ namespace MVCRenneRa.Tests
             Assert.Equal(1, objReport.GetProperty("LessTimeCount").GetInt32());
             Assert.Equal(0, objReport.GetProperty("FullTimeCount").GetInt32());
 
-            string strFile = objBrowser.Post("/Home/ExportEmployeeTime", ("ReportType", "employeetime"));
-            Assert.Matches("^attachment; filename=.*\\.xls$", Disposition(objBrowser));
+            string strFile = Export(objBrowser, "/Home/ExportEmployeeTime", "employeetime");
             Assert.Contains("<td>05:30 PM</td>", strFile);
         }
 
