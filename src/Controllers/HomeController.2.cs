@@ -85,6 +85,7 @@ namespace MVCRenneRa.Controllers
             }, JsonRequestBehavior.AllowGet);
         }
 
+        [HttpPost]
         public ActionResult DailyWorkEntryDetailDeleteById(int intDailyWorkEntryDetailId)
         {
             if (Session["UserId"] == null)
@@ -107,7 +108,7 @@ namespace MVCRenneRa.Controllers
                     ObservableCollection<dbmlDailyWorkEntryDetailView> objdbmlDailyWorkEntryDetailViewlist1 =
                         Session["objdbmlDailyWorkEntryDetailViewlist"] as ObservableCollection<dbmlDailyWorkEntryDetailView>;
 
-                    objdbmlDailyWorkEntryDetailViewNewlist = new ObservableCollection<dbmlDailyWorkEntryDetailView>(objdbmlDailyWorkEntryDetailViewlist1.
+                    objdbmlDailyWorkEntryDetailViewNewlist = new ObservableCollection<dbmlDailyWorkEntryDetailView>((objdbmlDailyWorkEntryDetailViewlist1 ?? new ObservableCollection<dbmlDailyWorkEntryDetailView>()).
                             Where(itm => itm.DailyWorkEntryDetailId != intDailyWorkEntryDetailId));
 
 
@@ -164,6 +165,7 @@ namespace MVCRenneRa.Controllers
             }, JsonRequestBehavior.AllowGet);
         }
 
+        [HttpPost]
         public ActionResult SaveEndGetByDailyWorkEntryDetailById(int intDailyWorkEntryDetailId)
         {
             if (Session["UserId"] == null)
@@ -257,6 +259,7 @@ namespace MVCRenneRa.Controllers
             }, JsonRequestBehavior.AllowGet);
         }
 
+        [HttpPost]
         public ActionResult SaveNewDailyWorkSheetDetailGetByDetailId(int intDailyWorkEntryDetailId, string strCurrentDate)
         {
             if (Session["UserId"] == null || Session["DailyWorkEntryId"] == null || Session["InDateTime"] == null)
@@ -361,6 +364,7 @@ namespace MVCRenneRa.Controllers
                             Session["objdbmlDailyWorkEntryDetailViewlist"] = objlist;
                             objdbmlDailyWorkEntryDetailViewlist = objlist.OrderBy(a => a.DailyWorkEntryDetailId).ToList();
 
+                            mesg = objdbmlDWEDVReturn.objdbmlStatus.Status;
                             TobeReturn = 1;
                         }
                         else

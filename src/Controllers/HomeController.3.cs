@@ -106,6 +106,7 @@ namespace MVCRenneRa.Controllers
 
         #region SetOfficeOutTime
 
+        [HttpPost]
         public ActionResult SetOfficeOutTime(ModelDailyWork model)
         {
             // This action also needs LoginId, and it answers a lapsed session with a redirect, not
@@ -311,6 +312,7 @@ namespace MVCRenneRa.Controllers
 
         #region Save DailyWorkEntry
 
+        [HttpPost]
         public ActionResult SaveDailyWorkEntry(ModelDailyWork model)
         {
             if (Session["UserId"] == null)

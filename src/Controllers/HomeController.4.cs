@@ -43,7 +43,7 @@ namespace MVCRenneRa.Controllers
             string toTime = rowdbmlDailyWorkEntryDetailViewTemp.ToTime;
             row.OutTime = objClassUserFunctions.ToDateTimeDate(fromDate, toTime);
             objListD1.Add(row);
-            returnListDailyWorkEntryEdit = objServiceClient.DailyWorkEntryEdit(objListD, objServiceContract.GetSecurityInfo());
+            returnListDailyWorkEntryEdit = objServiceClient.DailyWorkEntryEdit(objListD1, objServiceContract.GetSecurityInfo());
             // A StatusId of 1 means the edit succeeded. Only then is the session list replaced
             // with the returned entries, so later reads of "objdbmlDailyWorkEntryList", "InTime"
             // and "OutTime" reflect the saved record.

@@ -270,7 +270,7 @@ namespace MVCRenneRa.Controllers
                     #endregion
 
 
-                    returndbmlrptDailyWorkEntryDetail objreturndbmlrptDailyWorkEntryDetail = objServiceClient.DailyWorkEntryDetailReport(userId, Convert.ToDateTime(FromDate), Convert.ToDateTime(ToDate), PropertyId, ClientId, ProjectId, objServiceContract.GetSecurityInfo());
+                    returndbmlrptDailyWorkEntryDetail objreturndbmlrptDailyWorkEntryDetail = objServiceClient.DailyWorkEntryDetailReport(userId, Convert.ToDateTime(FromDate, System.Globalization.CultureInfo.InvariantCulture), Convert.ToDateTime(ToDate, System.Globalization.CultureInfo.InvariantCulture), PropertyId, ClientId, ProjectId, objServiceContract.GetSecurityInfo());
 
                     if (objreturndbmlrptDailyWorkEntryDetail.objdbmlStatus != null && objreturndbmlrptDailyWorkEntryDetail.objdbmlStatus.StatusId == 1)
                     {

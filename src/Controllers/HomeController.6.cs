@@ -256,6 +256,7 @@ namespace MVCRenneRa.Controllers
         }
 
 
+        [HttpPost]
         public ActionResult UserEditPassword(int intEmpId)
         {
             if (Session["UserId"] == null)
@@ -265,6 +266,10 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
+                if (Convert.ToInt32(Session["UserId"]) != -1)
+                {
+                    return RedirectToAction("Login", "Home");
+                }
 
                 string strMessage = "Invalid";
 
@@ -285,7 +290,7 @@ namespace MVCRenneRa.Controllers
 
                 }
 
-                return Json(new { Result = objreturnEmployee, Status = strMessage, StatusId = objreturnEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturnEmployee, Status = strMessage, StatusId = objreturnEmployee.objdbmlStatus == null ? 99 : objreturnEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -506,7 +511,7 @@ namespace MVCRenneRa.Controllers
 
                     Response.ClearContent();
                     Response.Buffer = true;
-                    Response.AddHeader("content-disposition", "attachment; filename=" + strHeader + ".xls");
+                    Response.AddHeader("content-disposition", "attachment; filename=\"" + strHeader + ".xls\"");
                     Response.ContentType = "application/ms-excel";
                     Response.Charset = "";
                     StringWriter objStringWriter = new StringWriter();
@@ -524,9 +529,9 @@ namespace MVCRenneRa.Controllers
                 // a catch of Exception, and the view would then follow the file.
                 throw;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                ViewData["MSG"] = ex.Message;
             }
             return View();
         }
@@ -547,7 +552,7 @@ namespace MVCRenneRa.Controllers
                                                             as ObservableCollection<dbmlrptDailyWorkEntryEmployeeWise>;
                     if (_with1 != null)
                     {
-                        string strEmpName = _with1.FirstOrDefault().EmployeeName;
+                        string strEmpName = _with1.Select(a => a.EmployeeName).FirstOrDefault();
 
                         strHeader = "Employee " + strEmpName +"  Office Time";
                         gridVw.DataSource = _with1.Select(obj => new
@@ -565,7 +570,7 @@ namespace MVCRenneRa.Controllers
 
                     Response.ClearContent();
                     Response.Buffer = true;
-                    Response.AddHeader("content-disposition", "attachment; filename=" + strHeader + ".xls");
+                    Response.AddHeader("content-disposition", "attachment; filename=\"" + strHeader + ".xls\"");
                     Response.ContentType = "application/ms-excel";
                     Response.Charset = "";
                     StringWriter objStringWriter = new StringWriter();
@@ -584,9 +589,9 @@ namespace MVCRenneRa.Controllers
                 // a catch of Exception, and the view would then follow the file.
                 throw;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                ViewData["MSG"] = ex.Message;
             }
             return View();
 
@@ -635,7 +640,7 @@ namespace MVCRenneRa.Controllers
 
                     Response.ClearContent();
                     Response.Buffer = true;
-                    Response.AddHeader("content-disposition", "attachment; filename=" + strHeader + ".xls");
+                    Response.AddHeader("content-disposition", "attachment; filename=\"" + strHeader + ".xls\"");
                     Response.ContentType = "application/ms-excel";
                     Response.Charset = "";
                     StringWriter objStringWriter = new StringWriter();
@@ -653,9 +658,9 @@ namespace MVCRenneRa.Controllers
                 // a catch of Exception, and the view would then follow the file.
                 throw;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                ViewData["MSG"] = ex.Message;
             }
             return View();
 

@@ -48,7 +48,7 @@ namespace MVCRenneRa.Controllers
                     //This is for export "Attendance Import" Export report
                     Response.ClearContent();
                     Response.Buffer = true;
-                    Response.AddHeader("content-disposition", "attachment; filename=" + FileName + ".xls");
+                    Response.AddHeader("content-disposition", "attachment; filename=\"" + FileName + ".xls\"");
                     Response.ContentType = "application/ms-excel";
                     Response.Charset = "";
                     StringWriter sw = new StringWriter();
@@ -68,7 +68,7 @@ namespace MVCRenneRa.Controllers
             }
             catch (Exception ex)
             {
-
+                ViewData["MSG"] = ex.Message;
             }
 
             return View();
@@ -107,7 +107,7 @@ namespace MVCRenneRa.Controllers
                     }
                     Response.ClearContent();
                     Response.Buffer = true;
-                    Response.AddHeader("content-disposition", "attachment; filename=" + FileName + ".xls");
+                    Response.AddHeader("content-disposition", "attachment; filename=\"" + FileName + ".xls\"");
                     Response.ContentType = "application/ms-excel";
                     Response.Charset = "";
                     StringWriter sw = new StringWriter();
@@ -127,7 +127,7 @@ namespace MVCRenneRa.Controllers
             }
             catch (Exception ex)
             {
-
+                ViewData["MSG"] = ex.Message;
             }
 
             return View();
@@ -171,7 +171,7 @@ namespace MVCRenneRa.Controllers
                     }
                     Response.ClearContent();
                     Response.Buffer = true;
-                    Response.AddHeader("content-disposition", "attachment; filename=" + FileName + ".xls");
+                    Response.AddHeader("content-disposition", "attachment; filename=\"" + FileName + ".xls\"");
                     Response.ContentType = "application/ms-excel";
                     Response.Charset = "";
                     StringWriter sw = new StringWriter();
@@ -191,7 +191,7 @@ namespace MVCRenneRa.Controllers
             }
             catch (Exception ex)
             {
-
+                ViewData["MSG"] = ex.Message;
             }
 
             return View();
@@ -306,7 +306,7 @@ namespace MVCRenneRa.Controllers
 
 
             //Session for export Export (thumbs)
-            Session["ExportThumbTime"] = ObjdbmlDailyThumbEntryView.objdbmlDailyThumbEntryView;
+            Session["ExportThumbTime"] = ObjdbmlDailyThumbEntryView == null ? null : ObjdbmlDailyThumbEntryView.objdbmlDailyThumbEntryView;
 
              if (ObjdbmlDailyThumbEntryView != null)
                {

@@ -54,12 +54,12 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                string FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 string Message = "Invalid";
                 int HolidayKey = 0;
                 returndbmlDailyThumbEntryCountCheck objreturndbmlList = new returndbmlDailyThumbEntryCountCheck();
                 try
                 {
+                    string FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     objreturndbmlList = objServiceClient.DailyThumbEntryCountCheckGetByEntryDate(FromDate.ToString(), objServiceContract.GetSecurityInfo());
                     if (objreturndbmlList.objdbmlStatus != null && objreturndbmlList.objdbmlStatus.StatusId == 1)
                     {
@@ -71,10 +71,11 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlList, Status = Message, StatusId = objreturndbmlList.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlList, Status = Message, StatusId = objreturndbmlList.objdbmlStatus == null ? 99 : objreturndbmlList.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
+        [HttpPost]
         public ActionResult DailyThumbEntryImport(ModelDailyAttandanceImport model)
         {
             if (Session["UserId"] == null)
@@ -83,12 +84,16 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                string FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                if (Convert.ToInt32(Session["UserId"]) != -1)
+                {
+                    return RedirectToAction("Login", "Home");
+                }
                 string Message = "Invalid";
                 returndbmlDailyThumbEntryView objreturndbmlMonthlyThumbEntry = new returndbmlDailyThumbEntryView();
                 ObservableCollection<ModelDailyAttandanceImport> oclModelMonthlyAttendanceImport = new ObservableCollection<ModelDailyAttandanceImport>();
                 try
                 {
+                    string FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     objreturndbmlMonthlyThumbEntry = objServiceClient.DailyThumbEntryImport(FromDate.ToString(), model.strGenerate, objServiceContract.GetSecurityInfo());
                     foreach (dbmlDailyThumbEntryView item in objreturndbmlMonthlyThumbEntry.objdbmlDailyThumbEntryView)
                     {
@@ -133,7 +138,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = oclModelMonthlyAttendanceImport, Status = Message, StatusId = objreturndbmlMonthlyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = oclModelMonthlyAttendanceImport, Status = Message, StatusId = objreturndbmlMonthlyThumbEntry.objdbmlStatus == null ? 99 : objreturndbmlMonthlyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -146,12 +151,12 @@ namespace MVCRenneRa.Controllers
             else
             {
                 string outTotalTime = "";
-                string DailyThumbEntryDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 string Message = "Invalid";
                 returndbmlDailyThumbEntryView objreturndbmlDailyThumbEntry = new returndbmlDailyThumbEntryView();
                 ObservableCollection<ModelDailyAttandanceImport> oclModelDailyAttendanceImport = new ObservableCollection<ModelDailyAttandanceImport>();
                 try
                 {
+                    string DailyThumbEntryDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     objreturndbmlDailyThumbEntry = objServiceClient.DailyThumbEntryGetByEntryDate(DailyThumbEntryDate.ToString(), objServiceContract.GetSecurityInfo());
 
                     Session["DailyAttendanceImp"] = objreturndbmlDailyThumbEntry.objdbmlDailyThumbEntryView;
@@ -243,10 +248,11 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = oclModelDailyAttendanceImport, Status = Message, StatusId = objreturndbmlDailyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = oclModelDailyAttendanceImport, Status = Message, StatusId = objreturndbmlDailyThumbEntry.objdbmlStatus == null ? 99 : objreturndbmlDailyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
+        [HttpPost]
         public ActionResult DailyThumbEntryInTimeOutTimeUpdate(ModelDailyAttandanceImport ObjModelDailyAttandanceImport)
         {
             if (Session["UserId"] == null)
@@ -255,11 +261,15 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
+                if (Convert.ToInt32(Session["UserId"]) != -1)
+                {
+                    return RedirectToAction("Login", "Home");
+                }
                 string Message = "Invalid";
-                string DailyThumbEntryDate = DateTime.ParseExact(ObjModelDailyAttandanceImport.StrEntryDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 returndbmlDailyThumbEntryView objreturndbmlMonthlyThumbEntry = new returndbmlDailyThumbEntryView();
                 try
                 {
+                    string DailyThumbEntryDate = DateTime.ParseExact(ObjModelDailyAttandanceImport.StrEntryDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     objreturndbmlMonthlyThumbEntry = objServiceClient.DailyThumbEntryInTimeOutTimeUpdate(ObjModelDailyAttandanceImport.DailyThumbEntryKey, DailyThumbEntryDate.ToString(), ObjModelDailyAttandanceImport.InTime, ObjModelDailyAttandanceImport.OutTime, ObjModelDailyAttandanceImport.OutPersonalMinutes, ObjModelDailyAttandanceImport.Remark, Convert.ToInt32(ObjModelDailyAttandanceImport.EmployeeId), ObjModelDailyAttandanceImport.AttendanceTypePropId, objServiceContract.GetSecurityInfo());
                     Message = objreturndbmlMonthlyThumbEntry.objdbmlStatus.Status;
                 }
@@ -267,7 +277,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlMonthlyThumbEntry, Status = Message, StatusId = objreturndbmlMonthlyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlMonthlyThumbEntry, Status = Message, StatusId = objreturndbmlMonthlyThumbEntry.objdbmlStatus == null ? 99 : objreturndbmlMonthlyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -293,6 +303,7 @@ namespace MVCRenneRa.Controllers
             }
         }
 
+        [HttpPost]
         public ActionResult EmployeeInsert(dbmlEmployeeView objdbmlEmployee)
         {
             if (Session["UserId"] == null)
@@ -301,6 +312,10 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
+                if (Convert.ToInt32(Session["UserId"]) != -1)
+                {
+                    return RedirectToAction("Login", "Home");
+                }
                 string Message = "Invalid";
                 returndbmlEmployee objreturndbmlEmployee = new returndbmlEmployee();
                 try
@@ -330,10 +345,11 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
+        [HttpPost]
         public ActionResult EmployeeUpdate(dbmlEmployeeView objdbmlEmployee)
         {
             if (Session["UserId"] == null)
@@ -342,6 +358,10 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
+                if (Convert.ToInt32(Session["UserId"]) != -1)
+                {
+                    return RedirectToAction("Login", "Home");
+                }
                 string Message = "Invalid";
                 returndbmlEmployee objreturndbmlEmployee = new returndbmlEmployee();
                 try
@@ -372,10 +392,11 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
+        [HttpPost]
         public ActionResult EmployeeDelete(int EmployeeId)
         {
             if (Session["UserId"] == null)
@@ -384,6 +405,10 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
+                if (Convert.ToInt32(Session["UserId"]) != -1)
+                {
+                    return RedirectToAction("Login", "Home");
+                }
                 string Message = "Invalid";
                 returndbmlEmployee objreturndbmlEmployee = new returndbmlEmployee();
                 try
@@ -395,7 +420,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -418,7 +443,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -441,7 +466,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -479,7 +504,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlProperty, Status = Message, StatusId = objreturndbmlProperty.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlProperty, Status = Message, StatusId = objreturndbmlProperty.objdbmlStatus == null ? 99 : objreturndbmlProperty.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -508,10 +533,10 @@ namespace MVCRenneRa.Controllers
             {
 
                 string Message = "Invalid";
-                string FromDate = DateTime.ParseExact(MonthDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 returndbmlAttendanceRegisterView returndbmlAttendanceRegister = new returndbmlAttendanceRegisterView();
                 try
                 {
+                    string FromDate = DateTime.ParseExact(MonthDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     if (Convert.ToInt32(Session["UserId"]) == -1)
                     {
                         returndbmlAttendanceRegister = objServiceClient.AttendanceRegisterGetByMonth(FromDate, objServiceContract.GetSecurityInfo());
@@ -528,10 +553,11 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = returndbmlAttendanceRegister.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = returndbmlAttendanceRegister.objdbmlStatus == null ? 99 : returndbmlAttendanceRegister.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
+        [HttpPost]
         public ActionResult AttendanceRegisterUpdate(dbmlAttendanceRegisterView objdbmlAttendanceRegisterView)
         {
             if (Session["UserId"] == null)
@@ -555,7 +581,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = returndbmlAttendanceRegister.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = returndbmlAttendanceRegister.objdbmlStatus == null ? 99 : returndbmlAttendanceRegister.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -596,10 +622,11 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
 
+        [HttpPost]
         public ActionResult HolidayInsert(dbmlHolidayView objdbmlHolidayView)
         {
             if (Session["UserId"] == null)
@@ -621,7 +648,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion

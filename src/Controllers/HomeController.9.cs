@@ -15,6 +15,7 @@ namespace MVCRenneRa.Controllers
         private ClassUserFunctions objClassUserFunctions = new ClassUserFunctions();
         private string strNewPasswordReset = "123";
         #region HolidayAction
+        [HttpPost]
         public ActionResult HolidayUpdate(dbmlHolidayView objdbmlHolidayView)
         {
             if (Session["UserId"] == null)
@@ -36,9 +37,10 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
+        [HttpPost]
         public ActionResult HolidayDelete(int HolidayId)
         {
             if (Session["UserId"] == null)
@@ -58,7 +60,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion HolidayAction
@@ -81,10 +83,11 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = strMassage, StatusId = objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = strMassage, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #region DailyWorkEntryAction
+        [HttpPost]
         public ActionResult DailyWorkEntryDelete(int intDailyWorkEntryId)
         {
             if (Session["UserId"] == null)
@@ -104,11 +107,12 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlStatus, Status = strMassage, StatusId = objreturndbmlStatus.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlStatus, Status = strMassage, StatusId = objreturndbmlStatus.objdbmlStatus == null ? 99 : objreturndbmlStatus.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion DailyWorkEntryAction
         #region AttendanceRegisterAction
+        [HttpPost]
         public ActionResult AttendanceRegisterGenerateOpeningLeavesByMonth(string Year, string Month)
         {
             if (Session["UserId"] == null)
@@ -128,9 +132,10 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus == null ? 99 : objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
+        [HttpPost]
         public ActionResult AttendanceRegisterGenerateBalanceLeavesByMonth(string Year, string Month)
         {
             if (Session["UserId"] == null)
@@ -150,7 +155,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus == null ? 99 : objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         public ActionResult AttendanceRegisterGetByMonthEmployeeIdMonth(string MonthDate)
@@ -162,10 +167,10 @@ namespace MVCRenneRa.Controllers
             else
             {
                 String strMassage = "Invalid";
-                String strMonthDate = DateTime.ParseExact(MonthDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 returndbmlAttendanceRegisterView objreturndbmlAttendanceRegisterView = new returndbmlAttendanceRegisterView();
                 try
                 {
+                    String strMonthDate = DateTime.ParseExact(MonthDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     objreturndbmlAttendanceRegisterView = objServiceClient.AttendanceRegisterGetByMonthEmployeeId(strMonthDate,Convert.ToInt32(Session["UserId"]), objServiceContract.GetSecurityInfo());
                     strMassage = objreturndbmlAttendanceRegisterView.objdbmlStatus.Status;
                 }
@@ -173,7 +178,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus == null ? 99 : objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion AttendanceRegisterAction

@@ -173,6 +173,7 @@ namespace MVCRenneRa.Controllers
 
             }
         }
+        [HttpPost]
         public ActionResult SaveDailyWorkEntryDetail(ModelDailyWork model)
         {
             if (Session["UserId"] == null)

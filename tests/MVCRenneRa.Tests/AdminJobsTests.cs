@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Net;
 using System.Text.Json;
 using Xunit;
 
@@ -123,6 +124,20 @@ namespace MVCRenneRa.Tests
             Assert.Empty(List(objAdmin.PostJson("/Home/EmployeeSearch", ("EmployeeName", ""), ("EmployeeCode", objEmployee.Code), ("ActiveStatus", "1")), "Result", "objdbmlEmployeeView"));
 
             objAdmin.PostJson("/Home/EmployeeUpdate", ("EmployeeId", objEmployee.Id.ToString()), ("IsActive", "true"));
+            // A link does not reset a password, and a user is sent to Login by each change.
+            objAdmin.Get("/Home/UserEditPassword?intEmpId=" + objEmployee.Id);
+            Assert.Equal(HttpStatusCode.NotFound, objAdmin.Last.StatusCode);
+            foreach (string strAction in new[] { "/Home/EmployeeInsert", "/Home/EmployeeUpdate", "/Home/UserEditPassword", "/Home/EmployeeDelete" })
+            {
+                Assert.Contains("name=\"Password\"", objSite.SignIn("E001", "pass1").Post(strAction, ("intEmpId", objEmployee.Id.ToString()),
+                    ("EmployeeId", objEmployee.Id.ToString()), ("EmployeeCode", "U" + objEmployee.Code), ("EmployeeName", "By a user")));
+            }
+            Assert.Equal("/Home/WorkDetail", objSite.SignIn(objEmployee.Code, "pw").Last.RequestMessage.RequestUri.AbsolutePath);
+            Assert.DoesNotContain(List(objAdmin.PostJson("/Home/EmployeeGetAllData"), "Result", "objdbmlEmployeeView"), e => e.GetProperty("EmployeeName").GetString() == "By a user");
+            JsonElement objBadDate = objAdmin.PostJson("/Home/EmployeeInsert", ("EmployeeCode", "X" + objEmployee.Code), ("EmployeeName", "Bad date"), ("ZZDOB", "1990-02-01"));
+            Assert.Equal(99, StatusId(objBadDate));
+            Assert.Contains("not recognized", Text(objBadDate, "Status"));
+
             Assert.Equal(1, StatusId(objAdmin.PostJson("/Home/UserEditPassword", ("intEmpId", objEmployee.Id.ToString()))));
             Assert.Equal("/Home/WorkDetail", objSite.SignIn(objEmployee.Code, "123").Last.RequestMessage.RequestUri.AbsolutePath);
 
@@ -210,6 +225,10 @@ namespace MVCRenneRa.Tests
             objRow = ThumbRow(objAdmin, strDate, objEmployee.Id);
             Assert.Equal("09:15AM", Text(objRow, "InTime"));
             Assert.Equal("09:20", Text(objRow, "TotalTime"));
+            Assert.Contains("name=\"Password\"", objSite.SignIn("E001", "pass1").Post("/Home/DailyThumbEntryInTimeOutTimeUpdate", ("DailyThumbEntryKey", objRow.GetProperty("DailyThumbEntryKey").GetInt32().ToString()),
+                ("EmployeeId", objEmployee.Id.ToString()), ("StrEntryDate", strDate), ("InTime", "07:00 AM"), ("OutTime", "08:00 AM"), ("AttendanceTypePropId", "23")));
+            Assert.Equal("09:15AM", Text(ThumbRow(objAdmin, strDate, objEmployee.Id), "InTime"));
+            Assert.Equal(99, StatusId(Import(objAdmin, "")));
 
             string strExport = Export(objAdmin, "/Home/ExportAttendenceImportTime", "attendanceimport");
             Assert.Contains(objEmployee.Code, strExport);
@@ -252,6 +271,8 @@ namespace MVCRenneRa.Tests
             Assert.Contains("Generate opening leaves", objAdmin.Get("/Home/AttendanceRegister"));
             Assert.Equal(1, StatusId(objAdmin.PostJson("/Home/AttendanceRegisterGenerateOpeningLeavesByMonth", ("Year", "2025"), ("Month", "2"))));
             Assert.Equal(1, StatusId(objAdmin.PostJson("/Home/AttendanceRegisterGenerateBalanceLeavesByMonth", ("Year", "2025"), ("Month", "2"))));
+            Assert.Equal(99, StatusId(objAdmin.PostJson("/Home/AttendanceRegisterGenerateOpeningLeavesByMonth", ("Year", ""), ("Month", "2"))));
+            Assert.Equal(99, StatusId(objAdmin.PostJson("/Home/AttendanceRegisterGenerateBalanceLeavesByMonth", ("Year", "2025"), ("Month", "Feb"))));
 
             JsonElement objAll = objAdmin.PostJson("/Home/AttendanceRegisterGetByMonth", ("MonthDate", strMonth));
             Assert.True(List(objAll, "Result", "objdbmlAttendanceRegisterView").Count > 1);
@@ -291,6 +312,12 @@ namespace MVCRenneRa.Tests
             objHoliday = List(objAdmin.PostJson("/Home/HolidayGetByYear", ("intYear", strYear)), "Result", "objdbmlHoliday").Single(h => h.GetProperty("ZZHolidayDate").GetString() == strDate);
             Assert.Equal("Test festival", Text(objHoliday, "Description"));
             Assert.Equal("Festival", Text(objHoliday, "ZZHolidayType"));
+            foreach (string strAction in new[] { "/Home/HolidayInsert", "/Home/HolidayUpdate" })
+            {
+                JsonElement objBadDate = objAdmin.PostJson(strAction, ("HolidayKey", strKey), ("ZZHolidayDate", dtHoliday.ToString("yyyy-MM-dd")), ("Description", "Bad date"));
+                Assert.Equal(99, StatusId(objBadDate));
+                Assert.Contains("not recognized", Text(objBadDate, "Status"));
+            }
 
             Assert.Equal(1, StatusId(objAdmin.PostJson("/Home/HolidayDelete", ("HolidayId", strKey))));
             Assert.DoesNotContain(List(objAdmin.PostJson("/Home/HolidayGetByYear", ("intYear", strYear)), "Result", "objdbmlHoliday"), h => h.GetProperty("ZZHolidayDate").GetString() == strDate);

@@ -64,13 +64,13 @@ namespace MVCRenneRa.Tests
         }
 
         /// <summary>
-        /// The file an export button answers, after checking that it comes as an .xls attachment (the
-        /// header is read as sent: its unquoted file name has spaces, which the typed header refuses).
+        /// The file an export button answers, after checking that it comes as an .xls attachment whose
+        /// file name, which has spaces, is quoted.
         /// </summary>
         private static string Export(Browser objBrowser, string strAction, string strReportType)
         {
             string strFile = objBrowser.Post(strAction, ("ReportType", strReportType));
-            Assert.Matches("^attachment; filename=.*\\.xls$", string.Join(";", objBrowser.Last.Content.Headers.NonValidated["Content-Disposition"]));
+            Assert.Matches("^attachment; filename=\".*\\.xls\"$", string.Join(";", objBrowser.Last.Content.Headers.NonValidated["Content-Disposition"]));
             return strFile;
         }
 
@@ -114,6 +114,10 @@ namespace MVCRenneRa.Tests
 
             Assert.Equal("01:40 AM", Text(objBrowser.PostJson("/Home/AddDailyWorkDetail", ("PropertyId", "2")), "FromTime"));
             Assert.Contains("Build the sheet", objBrowser.Get("/Home/WorkDetail"));
+
+            // A link to the save, as another site's page could hold, saves nothing.
+            objBrowser.Get("/Home/SaveDailyWorkEntryDetail?DailyWorkEntryDetailId=0&ClientId=1&ProjectId=1&PropertyId=2&Description=Linked&FromTime=01:40%20AM&ToTime=02:00%20AM&StatusIdForlunch=1&CurrentDate=" + strToday);
+            Assert.DoesNotContain("Linked", objBrowser.Get("/Home/WorkDetail"));
         }
 
         [Fact]
@@ -188,6 +192,9 @@ namespace MVCRenneRa.Tests
             AssertStatus(objSet, 1, "Data Saved Successfully");
             Assert.Equal("10:15 AM", Text(objSet, "OutTime"));
             Assert.Contains("value=\"10:15 AM\"", objBrowser.Get("/Home/WorkDetail"));
+
+            objBrowser.Get("/Home/SaveDailyWorkEntry?InTime=07:00%20AM&OutTime=&CurrentDate=" + strToday);
+            Assert.Contains("id=\"InTime\" size=\"8\" value=\"08:00 AM\"", objBrowser.Get("/Home/WorkDetail"));
         }
 
         [Fact]
