@@ -290,7 +290,7 @@ namespace MVCRenneRa.Controllers
 
                 }
 
-                return Json(new { Result = objreturnEmployee, Status = strMessage, StatusId = objreturnEmployee.objdbmlStatus == null ? 99 : objreturnEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturnEmployee, Status = strMessage, StatusId = GetStatusId(objreturnEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 

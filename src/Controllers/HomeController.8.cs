@@ -71,7 +71,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlList, Status = Message, StatusId = objreturndbmlList.objdbmlStatus == null ? 99 : objreturndbmlList.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlList, Status = Message, StatusId = GetStatusId(objreturndbmlList.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -138,7 +138,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = oclModelMonthlyAttendanceImport, Status = Message, StatusId = objreturndbmlMonthlyThumbEntry.objdbmlStatus == null ? 99 : objreturndbmlMonthlyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = oclModelMonthlyAttendanceImport, Status = Message, StatusId = GetStatusId(objreturndbmlMonthlyThumbEntry.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -248,7 +248,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = oclModelDailyAttendanceImport, Status = Message, StatusId = objreturndbmlDailyThumbEntry.objdbmlStatus == null ? 99 : objreturndbmlDailyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = oclModelDailyAttendanceImport, Status = Message, StatusId = GetStatusId(objreturndbmlDailyThumbEntry.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -277,7 +277,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlMonthlyThumbEntry, Status = Message, StatusId = objreturndbmlMonthlyThumbEntry.objdbmlStatus == null ? 99 : objreturndbmlMonthlyThumbEntry.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlMonthlyThumbEntry, Status = Message, StatusId = GetStatusId(objreturndbmlMonthlyThumbEntry.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -345,7 +345,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = GetStatusId(objreturndbmlEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -392,7 +392,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = GetStatusId(objreturndbmlEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -420,7 +420,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = GetStatusId(objreturndbmlEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -443,7 +443,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = GetStatusId(objreturndbmlEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -466,7 +466,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = Message, StatusId = GetStatusId(objreturndbmlEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -504,7 +504,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlProperty, Status = Message, StatusId = objreturndbmlProperty.objdbmlStatus == null ? 99 : objreturndbmlProperty.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlProperty, Status = Message, StatusId = GetStatusId(objreturndbmlProperty.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -553,7 +553,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = returndbmlAttendanceRegister.objdbmlStatus == null ? 99 : returndbmlAttendanceRegister.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = GetStatusId(returndbmlAttendanceRegister.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -581,7 +581,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = returndbmlAttendanceRegister.objdbmlStatus == null ? 99 : returndbmlAttendanceRegister.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = returndbmlAttendanceRegister, Status = Message, StatusId = GetStatusId(returndbmlAttendanceRegister.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -622,7 +622,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = GetStatusId(objreturndbmlHoliday.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -648,7 +648,7 @@ namespace MVCRenneRa.Controllers
                 {
                     Message = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = Message, StatusId = GetStatusId(objreturndbmlHoliday.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion

@@ -14,6 +14,11 @@ namespace MVCRenneRa.Controllers
         private ServiceContract objServiceContract = new ServiceContract();
         private ClassUserFunctions objClassUserFunctions = new ClassUserFunctions();
         private string strNewPasswordReset = "123";
+        /// <summary>The reply's StatusId, or 99 (not done) when the call failed before a status came back.</summary>
+        private int GetStatusId(dbmlStatus objdbmlStatus)
+        {
+            return objdbmlStatus == null ? 99 : objdbmlStatus.StatusId;
+        }
         #region HolidayAction
         [HttpPost]
         public ActionResult HolidayUpdate(dbmlHolidayView objdbmlHolidayView)
@@ -37,7 +42,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = GetStatusId(objreturndbmlHoliday.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         [HttpPost]
@@ -60,7 +65,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = objreturndbmlHoliday.objdbmlStatus == null ? 99 : objreturndbmlHoliday.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlHoliday, Status = strMassage, StatusId = GetStatusId(objreturndbmlHoliday.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion HolidayAction
@@ -83,7 +88,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlEmployee, Status = strMassage, StatusId = objreturndbmlEmployee.objdbmlStatus == null ? 99 : objreturndbmlEmployee.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlEmployee, Status = strMassage, StatusId = GetStatusId(objreturndbmlEmployee.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #region DailyWorkEntryAction
@@ -107,7 +112,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlStatus, Status = strMassage, StatusId = objreturndbmlStatus.objdbmlStatus == null ? 99 : objreturndbmlStatus.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlStatus, Status = strMassage, StatusId = GetStatusId(objreturndbmlStatus.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion DailyWorkEntryAction
@@ -132,7 +137,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus == null ? 99 : objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = GetStatusId(objreturndbmlAttendanceRegisterView.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         [HttpPost]
@@ -155,7 +160,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus == null ? 99 : objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = GetStatusId(objreturndbmlAttendanceRegisterView.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         public ActionResult AttendanceRegisterGetByMonthEmployeeIdMonth(string MonthDate)
@@ -178,7 +183,7 @@ namespace MVCRenneRa.Controllers
                 {
                     strMassage = ex.Message;
                 }
-                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = objreturndbmlAttendanceRegisterView.objdbmlStatus == null ? 99 : objreturndbmlAttendanceRegisterView.objdbmlStatus.StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { Result = objreturndbmlAttendanceRegisterView, Status = strMassage, StatusId = GetStatusId(objreturndbmlAttendanceRegisterView.objdbmlStatus) }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion AttendanceRegisterAction
