@@ -28,7 +28,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
 
                     return RedirectToAction("Login", "Home");
@@ -84,7 +84,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
                     return RedirectToAction("Login", "Home");
                 }
@@ -261,7 +261,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
                     return RedirectToAction("Login", "Home");
                 }
@@ -292,7 +292,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
 
                     return RedirectToAction("Login", "Home");
@@ -312,7 +312,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
                     return RedirectToAction("Login", "Home");
                 }
@@ -358,7 +358,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
                     return RedirectToAction("Login", "Home");
                 }
@@ -405,7 +405,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
                     return RedirectToAction("Login", "Home");
                 }
@@ -537,7 +537,7 @@ namespace MVCRenneRa.Controllers
                 try
                 {
                     string FromDate = DateTime.ParseExact(MonthDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    if (Convert.ToInt32(Session["UserId"]) == -1)
+                    if (Convert.ToInt32(Session["UserId"]) == HardCodeValues.UserTypeAdministratorId)
                     {
                         returndbmlAttendanceRegister = objServiceClient.AttendanceRegisterGetByMonth(FromDate, objServiceContract.GetSecurityInfo());
                     }

@@ -76,7 +76,7 @@ namespace MVCRenneRa.Controllers
 
                     // PropertyId 3 or 4 gives StatusIdForlunch 0. Every other id, including 0,
                     // gives 1.
-                    if (model.PropertyId == 3 || model.PropertyId == 4)
+                    if (model.PropertyId == HardCodeValues.LunchBreak || model.PropertyId == HardCodeValues.TeaBreak)
                     {
                         IsProperty = 0;
                     }

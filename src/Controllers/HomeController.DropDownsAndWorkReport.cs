@@ -127,10 +127,10 @@ namespace MVCRenneRa.Controllers
                             Selected = false
                         });
                     }
-                    // The -1 user gets every employee except the -1 entry itself. Any other user
-                    // gets a list holding only their own entry, so they cannot report on someone
-                    // else.
-                    if (Convert.ToInt32(Session["UserId"]) == -1)
+                    // The administrator gets every employee except the administrator's own entry.
+                    // Any other user gets a list holding only their own entry, so they cannot report
+                    // on someone else.
+                    if (Convert.ToInt32(Session["UserId"]) == HardCodeValues.UserTypeAdministratorId)
                     {
                         ViewBag.Employee = lstEmployee.Where(c => c.Value != "-1").ToList();
                     }
@@ -242,8 +242,8 @@ namespace MVCRenneRa.Controllers
             {
                 return RedirectToAction("Login", "Home");
             }
-            // Only the -1 user may open Home. Every other logged-in user is sent back to Login.
-            if (Convert.ToInt32(Session["UserId"]) == -1)
+            // Only the administrator may open Home. Every other logged-in user is sent back to Login.
+            if (Convert.ToInt32(Session["UserId"]) == HardCodeValues.UserTypeAdministratorId)
             {
                 return View();
             }
@@ -315,9 +315,9 @@ namespace MVCRenneRa.Controllers
                     {
                         employeeId = model.EmployeeId;
                     }
-                    // Any user other than -1 is always reported on their own id, whatever
-                    // EmployeeId the model sends. Only the -1 user can pick another employee.
-                    if (Convert.ToInt32(Session["UserId"]) != -1)
+                    // Any user other than the administrator is always reported on their own id,
+                    // whatever EmployeeId the model sends. Only the administrator can pick another employee.
+                    if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                     {
                         employeeId = Convert.ToInt32(Session["UserId"]);
                     }
@@ -340,9 +340,9 @@ namespace MVCRenneRa.Controllers
         // Lunch and tea break rows are dropped here. The same filter is repeated for the session
         // copy, the hour and minute sums and the row count, so the list, the totals and RowCount
         // all describe the same rows. Any change to the filter must be made in all five places.
-        listrptDailyWorkShift = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a =>a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak)&&a.PropertyId != Convert.ToInt32(HardCodeValues.TeaBreak)).ToList();
+        listrptDailyWorkShift = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a =>a.PropertyId != HardCodeValues.LunchBreak&&a.PropertyId != HardCodeValues.TeaBreak).ToList();
 
-                       rptDailyWorkEntryDetail= new ObservableCollection<dbmlrptDailyWorkEntryDetail>(objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a =>a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak)&&a.PropertyId != Convert.ToInt32(HardCodeValues.TeaBreak)).ToList());
+                       rptDailyWorkEntryDetail= new ObservableCollection<dbmlrptDailyWorkEntryDetail>(objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a =>a.PropertyId != HardCodeValues.LunchBreak&&a.PropertyId != HardCodeValues.TeaBreak).ToList());
                                                                                                                                                  
                     Session["rptDailyWorkEntryDetail"] = rptDailyWorkEntryDetail;
                     // This tests the unfiltered count. If the service returns no rows, TotalTime
@@ -350,9 +350,9 @@ namespace MVCRenneRa.Controllers
                     // becomes "00:00".
                     if (objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Count > 0)
                     {
-                        dailyWorkEntryHours = (decimal)(objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && a.PropertyId != Convert.ToInt32(HardCodeValues.TeaBreak)).Sum(a => a.Hours));
-                        dailyWorkEntryMinutes = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && a.PropertyId != Convert.ToInt32(HardCodeValues.TeaBreak)).Sum(a => a.Minuts);
-                        Count = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && a.PropertyId != Convert.ToInt32(HardCodeValues.TeaBreak)).Count();
+                        dailyWorkEntryHours = (decimal)(objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Sum(a => a.Hours));
+                        dailyWorkEntryMinutes = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Sum(a => a.Minuts);
+                        Count = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Count();
                         // Minutes are summed across rows and then carried into hours. For example,
                         // 7 hours and 135 minutes becomes a TimeSpan of 2:15, which gives a total
                         // of 9 hours and 15 minutes, shown as "09:15". PadLeft only adds a leading

@@ -266,7 +266,7 @@ namespace MVCRenneRa.Controllers
             }
             else
             {
-                if (Convert.ToInt32(Session["UserId"]) != -1)
+                if (Convert.ToInt32(Session["UserId"]) != HardCodeValues.UserTypeAdministratorId)
                 {
                     return RedirectToAction("Login", "Home");
                 }

@@ -250,7 +250,7 @@ namespace MVCRenneRa.Controllers
                         });
                     }
 
-                    if (Convert.ToInt32(Session["UserId"]) == -1)
+                    if (Convert.ToInt32(Session["UserId"]) == HardCodeValues.UserTypeAdministratorId)
                     {
                         ViewBag.Employee = lstItem.Where(c => c.Value != "-1").ToList<SelectListItem>();
                     }

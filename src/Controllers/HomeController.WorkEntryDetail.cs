@@ -42,8 +42,8 @@ namespace MVCRenneRa.Controllers
                 if (objreturndbmlDailyWorkEntry.objdbmlStatus != null && objreturndbmlDailyWorkEntry.objdbmlStatus.StatusId == 1)
                 {
                     objdbmlDailyWorkEntryDetail = objreturndbmlDailyWorkEntry.objdbmlDailyWorkEntryDetail.FirstOrDefault();
-                    if (objdbmlDailyWorkEntryDetail.CategoryPropId.Value == 3 ||
-                        objdbmlDailyWorkEntryDetail.CategoryPropId.Value == 4)
+                    if (objdbmlDailyWorkEntryDetail.CategoryPropId.Value == HardCodeValues.LunchBreak ||
+                        objdbmlDailyWorkEntryDetail.CategoryPropId.Value == HardCodeValues.TeaBreak)
                     {
                         IsSelected = 1;
                     }
@@ -440,7 +440,7 @@ namespace MVCRenneRa.Controllers
 
                     if (objreturndbmlrptDailyWorkEntryDetail.objdbmlStatus != null && objreturndbmlrptDailyWorkEntryDetail.objdbmlStatus.StatusId == 1)
                     {
-                        objdbmlrptDailyWorkEntryDetail = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && a.PropertyId != Convert.ToInt32(HardCodeValues.TeaBreak)).ToList();
+                        objdbmlrptDailyWorkEntryDetail = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).ToList();
                         TobeReturn = 1;
                     }
                     else

@@ -277,16 +277,16 @@ namespace MVCRenneRa.Controllers
                         #region rptDailyWorkEntry
 
                         Session["rptDailyWorkEntryDetail"] = null;
-                        objrptDailyWorkEntryDetail = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a=> a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && !(a.PropertyId == Convert.ToInt32(HardCodeValues.TeaBreak))).ToList();
+                        objrptDailyWorkEntryDetail = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a=> a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).ToList();
 
                         objrptDailyWorkEntryCollection = new ObservableCollection<dbmlrptDailyWorkEntryDetail>(objrptDailyWorkEntryDetail);
                         Session["rptDailyWorkEntryDetail"] = objrptDailyWorkEntryCollection;
                         if (objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Count > 0)
                         {
-                            sumTotalMinutes = Convert.ToDecimal(objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && !(a.PropertyId == Convert.ToInt32(HardCodeValues.TeaBreak))).Sum(a => a.Hours));
-                            houres = Convert.ToInt32(objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && !(a.PropertyId == Convert.ToInt32(HardCodeValues.TeaBreak))).Sum(a => a.Minuts));
+                            sumTotalMinutes = Convert.ToDecimal(objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Hours));
+                            houres = Convert.ToInt32(objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Minuts));
 
-                            minutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != Convert.ToInt32(HardCodeValues.LunchBreak) && !(a.PropertyId == Convert.ToInt32(HardCodeValues.TeaBreak))).Count();
+                            minutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Count();
                             
                             TimeSpan spominutes = TimeSpan.FromMinutes(houres);
                             int h = (int)spominutes.TotalHours;

@@ -79,7 +79,7 @@ namespace MVCRenneRa.Controllers
                         Session["EmployeeName"] = ObjdbmlEmployeeLoginView.EmployeeName;
                         // Only the employee whose id equals UserTypeAdministratorId goes to Home.
                         // Every other user lands on the work sheet.
-                        if (Convert.ToInt32(Session["UserId"]) == Convert.ToInt32(Common.HardCodeValues.UserTypeAdministratorId))
+                        if (Convert.ToInt32(Session["UserId"]) == Common.HardCodeValues.UserTypeAdministratorId)
                         {
                             return RedirectToAction("Home", "Home");
                         }
@@ -213,7 +213,7 @@ namespace MVCRenneRa.Controllers
                             {
                                 // Categories 3 and 4 are lunch and tea break, and neither may be
                                 // the first row of the day.
-                                if (model.PropertyId == 3 || model.PropertyId == 4)
+                                if (model.PropertyId == HardCodeValues.LunchBreak || model.PropertyId == HardCodeValues.TeaBreak)
                                 {
                                     if (ObjdbmlDailyWorkEntryDetailView.Count == 0)
                                     {
@@ -231,7 +231,7 @@ namespace MVCRenneRa.Controllers
                                 // Once rows exist, a lunch or tea break is refused while the start
                                 // time built from SetStartTime is still null by IsDateNull. The
                                 // message asks for the end time of the open row to be saved first.
-                                if (((model.PropertyId == 3) || (model.PropertyId == 4)) && Common.commonStatic.IsDateNull(ObjNew.FromTime) && ObjdbmlDailyWorkEntryDetailView.Count > 0)
+                                if (((model.PropertyId == HardCodeValues.LunchBreak) || (model.PropertyId == HardCodeValues.TeaBreak)) && Common.commonStatic.IsDateNull(ObjNew.FromTime) && ObjdbmlDailyWorkEntryDetailView.Count > 0)
                                 {
                                     if (ObjdbmlDailyWorkEntryDetailView == null || ObjdbmlDailyWorkEntryDetailView.Count == 0)
                                     {
@@ -248,11 +248,11 @@ namespace MVCRenneRa.Controllers
                                 // against the session copy loaded by Login or Refresh, not against
                                 // the service. It also fires when an existing lunch row is edited,
                                 // unless StatusIdForlunch is nonzero.
-                                if (model.PropertyId == 3)
+                                if (model.PropertyId == HardCodeValues.LunchBreak)
                                 {
                                     if (ObjdbmlDailyWorkEntryDetailView != null && ObjdbmlDailyWorkEntryDetailView.Count > 0)
                                     {
-                                        if (ObjdbmlDailyWorkEntryDetailView.Where(a => (a.WorkTypeId == 3)).ToList().Count > 0)
+                                        if (ObjdbmlDailyWorkEntryDetailView.Where(a => (a.WorkTypeId == HardCodeValues.LunchBreak)).ToList().Count > 0)
                                         {
                                             Mess = "Lunch Break already done";
                                             return Json(new { DailyWorkSheetDetails = lstdbmlDailyWorkEntryDetailView, Status = Mess, StatusId = saveSts }, JsonRequestBehavior.AllowGet);
@@ -261,11 +261,11 @@ namespace MVCRenneRa.Controllers
                                 }
                                 // Same rule for tea breaks (WorkTypeId 4): one per day, checked
                                 // against the session copy.
-                                if (model.PropertyId == 4)
+                                if (model.PropertyId == HardCodeValues.TeaBreak)
                                 {
                                     if (ObjdbmlDailyWorkEntryDetailView != null && ObjdbmlDailyWorkEntryDetailView.Count > 0)
                                     {
-                                        if (ObjdbmlDailyWorkEntryDetailView.Where(a => (a.WorkTypeId == 4)).ToList().Count > 0)
+                                        if (ObjdbmlDailyWorkEntryDetailView.Where(a => (a.WorkTypeId == HardCodeValues.TeaBreak)).ToList().Count > 0)
                                         {
                                             Mess = "Tea Break already done";
                                             return Json(new { DailyWorkSheetDetails = lstdbmlDailyWorkEntryDetailView, Status = Mess, StatusId = saveSts }, JsonRequestBehavior.AllowGet);
