@@ -39,8 +39,7 @@ namespace MVCRenneRa.Controllers
                 EmpolyeeGetAll();
                 List<SelectListItem> projectSite = new List<SelectListItem>();
                 ViewBag.Project = projectSite;
-                List<SelectListItem> categoryType = new List<SelectListItem>();
-                categoryType = PropertyGetByPropertyType("WorkType");
+                List<SelectListItem> categoryType = PropertyGetByPropertyType("WorkType");
                 ViewBag.CategoryWorkType = categoryType;
                 return View();
             }
@@ -60,7 +59,7 @@ namespace MVCRenneRa.Controllers
                 try
                 {
                     string FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objreturndbmlList = objServiceClient.DailyThumbEntryCountCheckGetByEntryDate(FromDate.ToString(), objServiceContract.GetSecurityInfo());
+                    objreturndbmlList = objServiceClient.DailyThumbEntryCountCheckGetByEntryDate(FromDate, objServiceContract.GetSecurityInfo());
                     if (objreturndbmlList.objdbmlStatus != null && objreturndbmlList.objdbmlStatus.StatusId == 1)
                     {
                         HolidayKey = objreturndbmlList.CountCheck;
@@ -94,7 +93,7 @@ namespace MVCRenneRa.Controllers
                 try
                 {
                     string FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objreturndbmlMonthlyThumbEntry = objServiceClient.DailyThumbEntryImport(FromDate.ToString(), model.strGenerate, objServiceContract.GetSecurityInfo());
+                    objreturndbmlMonthlyThumbEntry = objServiceClient.DailyThumbEntryImport(FromDate, model.strGenerate, objServiceContract.GetSecurityInfo());
                     foreach (dbmlDailyThumbEntryView item in objreturndbmlMonthlyThumbEntry.objdbmlDailyThumbEntryView)
                     {
                         ModelDailyAttandanceImport ObjModelDailyAttandanceImport = new ModelDailyAttandanceImport();
@@ -119,7 +118,7 @@ namespace MVCRenneRa.Controllers
                         {
                             ObjModelDailyAttandanceImport.OutTime = item.OutEndTime.Replace(" ", string.Empty);
                         }
-                        ObjModelDailyAttandanceImport.StrEntryDate = Convert.ToString(item.Date);
+                        ObjModelDailyAttandanceImport.StrEntryDate = item.Date;
                         ObjModelDailyAttandanceImport.DailyThumbEntryKey = item.DailyThumbEntryKey;
                         if (item.Hours != null || item.Minuts != null)
                         {
@@ -157,7 +156,7 @@ namespace MVCRenneRa.Controllers
                 try
                 {
                     string DailyThumbEntryDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objreturndbmlDailyThumbEntry = objServiceClient.DailyThumbEntryGetByEntryDate(DailyThumbEntryDate.ToString(), objServiceContract.GetSecurityInfo());
+                    objreturndbmlDailyThumbEntry = objServiceClient.DailyThumbEntryGetByEntryDate(DailyThumbEntryDate, objServiceContract.GetSecurityInfo());
 
                     Session["DailyAttendanceImp"] = objreturndbmlDailyThumbEntry.objdbmlDailyThumbEntryView;
 
@@ -179,7 +178,7 @@ namespace MVCRenneRa.Controllers
                         }
                         else
                         {
-                            ObjModelDailyAttandanceImport.InTime = item.InStartTime.ToString().Replace(" ", string.Empty);
+                            ObjModelDailyAttandanceImport.InTime = item.InStartTime.Replace(" ", string.Empty);
                         }
 
                         if (item.OutEndTime == null)
@@ -188,10 +187,10 @@ namespace MVCRenneRa.Controllers
                         }
                         else
                         {
-                            ObjModelDailyAttandanceImport.OutTime = item.OutEndTime.ToString().Replace(" ", string.Empty);
+                            ObjModelDailyAttandanceImport.OutTime = item.OutEndTime.Replace(" ", string.Empty);
                         }
 
-                        ObjModelDailyAttandanceImport.StrEntryDate = Convert.ToString(item.Date);
+                        ObjModelDailyAttandanceImport.StrEntryDate = item.Date;
                         ObjModelDailyAttandanceImport.DailyThumbEntryKey = item.DailyThumbEntryKey;
                         string tot = "";
                         if (item.Hours != null || item.Minuts != null)
@@ -213,12 +212,11 @@ namespace MVCRenneRa.Controllers
 
 
 
-                        int deductMin = 0;
-                        deductMin = Convert.ToInt32(totalMin) - Convert.ToInt32(item.OutPersonalMinutes);
+                        int deductMin = totalMin - item.OutPersonalMinutes;
                         if (tot != "")
                         {
                             int outMin;
-                            int outHr = Math.DivRem(Convert.ToInt32(deductMin), 60, out outMin);
+                            int outHr = Math.DivRem(deductMin, 60, out outMin);
                             outTotalTime = Convert.ToString(outHr) + ":" + outMin;
 
                             string[] outspli = outTotalTime.Split(new char[] { ':' });
@@ -270,7 +268,7 @@ namespace MVCRenneRa.Controllers
                 try
                 {
                     string DailyThumbEntryDate = DateTime.ParseExact(ObjModelDailyAttandanceImport.StrEntryDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objreturndbmlMonthlyThumbEntry = objServiceClient.DailyThumbEntryInTimeOutTimeUpdate(ObjModelDailyAttandanceImport.DailyThumbEntryKey, DailyThumbEntryDate.ToString(), ObjModelDailyAttandanceImport.InTime, ObjModelDailyAttandanceImport.OutTime, ObjModelDailyAttandanceImport.OutPersonalMinutes, ObjModelDailyAttandanceImport.Remark, Convert.ToInt32(ObjModelDailyAttandanceImport.EmployeeId), ObjModelDailyAttandanceImport.AttendanceTypePropId, objServiceContract.GetSecurityInfo());
+                    objreturndbmlMonthlyThumbEntry = objServiceClient.DailyThumbEntryInTimeOutTimeUpdate(ObjModelDailyAttandanceImport.DailyThumbEntryKey, DailyThumbEntryDate, ObjModelDailyAttandanceImport.InTime, ObjModelDailyAttandanceImport.OutTime, ObjModelDailyAttandanceImport.OutPersonalMinutes, ObjModelDailyAttandanceImport.Remark, Convert.ToInt32(ObjModelDailyAttandanceImport.EmployeeId), ObjModelDailyAttandanceImport.AttendanceTypePropId, objServiceContract.GetSecurityInfo());
                     Message = objreturndbmlMonthlyThumbEntry.objdbmlStatus.Status;
                 }
                 catch (Exception ex)
@@ -322,19 +320,19 @@ namespace MVCRenneRa.Controllers
                 {
                     if (objdbmlEmployee.ZZDOB != null)
                     {
-                        string ZZDOB = DateTime.ParseExact(Convert.ToString(objdbmlEmployee.ZZDOB), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                        string ZZDOB = DateTime.ParseExact(objdbmlEmployee.ZZDOB, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                         objdbmlEmployee.ZZDOB = ZZDOB;
                     }
 
                     if (objdbmlEmployee.ZZDOJ != null)
                     {
-                        string ZZDOJ = DateTime.ParseExact(Convert.ToString(objdbmlEmployee.ZZDOJ), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                        string ZZDOJ = DateTime.ParseExact(objdbmlEmployee.ZZDOJ, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                         objdbmlEmployee.ZZDOJ = ZZDOJ;
                     }
 
                     if (objdbmlEmployee.ZZEndDate != null)
                     {
-                        string ZZEndDate = DateTime.ParseExact(Convert.ToString(objdbmlEmployee.ZZEndDate), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                        string ZZEndDate = DateTime.ParseExact(objdbmlEmployee.ZZEndDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                         objdbmlEmployee.ZZEndDate = ZZEndDate;
                     }
 
@@ -368,7 +366,7 @@ namespace MVCRenneRa.Controllers
                 {
                     if (objdbmlEmployee.ZZDOB != null)
                     {
-                        string ZZDOB = DateTime.ParseExact(Convert.ToString(objdbmlEmployee.ZZDOB), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                        string ZZDOB = DateTime.ParseExact(objdbmlEmployee.ZZDOB, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                         objdbmlEmployee.ZZDOB = ZZDOB;
                     }
 
@@ -639,8 +637,8 @@ namespace MVCRenneRa.Controllers
                 returndbmlHoliday objreturndbmlHoliday = new returndbmlHoliday();
                 try
                 {
-                    string urlDate = DateTime.ParseExact(Convert.ToString(objdbmlHolidayView.ZZHolidayDate), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objdbmlHolidayView.ZZHolidayDate = Convert.ToString(urlDate);
+                    string urlDate = DateTime.ParseExact(objdbmlHolidayView.ZZHolidayDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                    objdbmlHolidayView.ZZHolidayDate = urlDate;
                     objreturndbmlHoliday = objServiceClient.HolidayInsert(objdbmlHolidayView, objServiceContract.GetSecurityInfo());
                     Message = objreturndbmlHoliday.objdbmlStatus.Status;
                 }

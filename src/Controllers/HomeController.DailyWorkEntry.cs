@@ -66,7 +66,7 @@ namespace MVCRenneRa.Controllers
                         InOrOut = 1;
                         // The next task starts where the latest one ended. With no tasks cached,
                         // it starts at the office in time kept in Session["InTime"].
-                        dbTimes = Convert.ToString(objClassUserFunctions.getTimeHHMMTT(lastToTime));
+                        dbTimes = objClassUserFunctions.getTimeHHMMTT(lastToTime);
                     }
                     else
                     {
@@ -201,7 +201,7 @@ namespace MVCRenneRa.Controllers
                     if (NewEntry)
                     {
                         var serverTime = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
-                        string serverFroTime = Convert.ToString(objClassUserFunctions.getTimeHHMMTT(serverTime));
+                        string serverFroTime = objClassUserFunctions.getTimeHHMMTT(serverTime);
                         DateTime currentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
                         objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(currentDate, serverFroTime);
                     }
@@ -251,11 +251,8 @@ namespace MVCRenneRa.Controllers
                         {
                             if (objdbmlDailyWorkEntrylistView.objdbmlDailyWorkEntry != null && objdbmlDailyWorkEntrylistView.objdbmlDailyWorkEntry.Count > 0)
                             {
-                                ObservableCollection<dbmlDailyWorkEntryDetailView> objDDEDetailList = new ObservableCollection<dbmlDailyWorkEntryDetailView>();
-                                ObservableCollection<dbmlDailyWorkEntry> objDailyEntryList1 = new ObservableCollection<dbmlDailyWorkEntry>();
-
-                                objDailyEntryList1 = objdbmlDailyWorkEntrylistView.objdbmlDailyWorkEntry;
-                                objDDEDetailList = objdbmlDailyWorkEntrylistView.objdbmlDailyWorkEntryDetailView;
+                                ObservableCollection<dbmlDailyWorkEntry> objDailyEntryList1 = objdbmlDailyWorkEntrylistView.objdbmlDailyWorkEntry;
+                                ObservableCollection<dbmlDailyWorkEntryDetailView> objDDEDetailList = objdbmlDailyWorkEntrylistView.objdbmlDailyWorkEntryDetailView;
 
                                 // The caches are replaced together so later calls see one
                                 // consistent day. Session["InDateTime"] is overwritten below, not
@@ -432,13 +429,11 @@ namespace MVCRenneRa.Controllers
                     }
                     if (objreturndbmlDailyWorkEntry.objdbmlStatus != null && objreturndbmlDailyWorkEntry.objdbmlStatus.StatusId == 1)
                     {
-                        dbmlDailyWorkEntry objdbmlDailyWorkEntry1 = new dbmlDailyWorkEntry();
                         // Only the cached header list and OutTime are refreshed here. The task
                         // list, Session["InTime"] and Session["DailyWorkEntryId"] keep their
                         // earlier values.
                         Session["objdbmlDailyWorkEntryList"] = objreturndbmlDailyWorkEntry.objdbmlDailyWorkEntry;
-                        objdbmlDailyWorkEntry1 = objreturndbmlDailyWorkEntry.objdbmlDailyWorkEntry.FirstOrDefault();
-                        objdbmlDailyWorkEntry = objdbmlDailyWorkEntry1;
+                        objdbmlDailyWorkEntry = objreturndbmlDailyWorkEntry.objdbmlDailyWorkEntry.FirstOrDefault();
 
 
                         OutTime = objClassUserFunctions.getTimeHHMMTT(objdbmlDailyWorkEntry.OutTime);
@@ -496,8 +491,8 @@ namespace MVCRenneRa.Controllers
             if (objdbmlDailyWorkEntryDetailViewlist != null && objdbmlDailyWorkEntryDetailViewlist.Count > 0)
             {
                 int intDailyworkEntrymaxId = objdbmlDailyWorkEntryDetailViewlist.Max(a => a.DailyWorkEntryDetailId);
-                TimeVal = Convert.ToString(objdbmlDailyWorkEntryDetailViewlist.
-                                                Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().ToTime);
+                TimeVal = objdbmlDailyWorkEntryDetailViewlist.
+                                                Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().ToTime;
                 if (TimeVal != null && TimeVal != "")
                 {
                     string[] tt2 = TimeVal.Split(' ');
@@ -525,8 +520,7 @@ namespace MVCRenneRa.Controllers
         /// </summary>
         public DateTime GetToTime()
         {
-            DateTime dt;
-            dt = new DateTime();
+            DateTime dt = new DateTime();
 
             ObservableCollection<dbmlDailyWorkEntryDetailView> objdbmlDailyWorkEntryDetailViewlist = Session["objdbmlDailyWorkEntryDetailViewlist"] as ObservableCollection<dbmlDailyWorkEntryDetailView>;
             if (objdbmlDailyWorkEntryDetailViewlist != null && objdbmlDailyWorkEntryDetailViewlist.Count > 0)

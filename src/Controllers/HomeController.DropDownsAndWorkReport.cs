@@ -19,7 +19,6 @@ namespace MVCRenneRa.Controllers
         /// </summary>
         private void SaveOfficeOutTime(ref string strStatus,ref string strOutTimeFinal,ref string strInTimeFinal,ref dbmlDailyWorkEntry returnListDailyWork,dbmlDailyWorkEntryDetailView rowdbmlDailyWorkEntryDetailViewTemp)
         {
-            returndbmlDailyWorkEntry returnListDailyWorkEntryEdit = new returndbmlDailyWorkEntry();
             ObservableCollection<dbmlDailyWorkEntry> objListD = Session["objdbmlDailyWorkEntryList"] as ObservableCollection<dbmlDailyWorkEntry>;
             // The session list must hold at least one entry, because FirstOrDefault on an empty
             // list returns null and reading InTime then throws. The time is kept as HH:MM TT text.
@@ -43,17 +42,15 @@ namespace MVCRenneRa.Controllers
             string toTime = rowdbmlDailyWorkEntryDetailViewTemp.ToTime;
             row.OutTime = objClassUserFunctions.ToDateTimeDate(fromDate, toTime);
             objListD1.Add(row);
-            returnListDailyWorkEntryEdit = objServiceClient.DailyWorkEntryEdit(objListD1, objServiceContract.GetSecurityInfo());
+            returndbmlDailyWorkEntry returnListDailyWorkEntryEdit = objServiceClient.DailyWorkEntryEdit(objListD1, objServiceContract.GetSecurityInfo());
             // A StatusId of 1 means the edit succeeded. Only then is the session list replaced
             // with the returned entries, so later reads of "objdbmlDailyWorkEntryList", "InTime"
             // and "OutTime" reflect the saved record.
             if (returnListDailyWorkEntryEdit.objdbmlStatus != null && returnListDailyWorkEntryEdit.objdbmlStatus.StatusId == 1)
             {
                
-                 dbmlDailyWorkEntry rowDailyWork = new dbmlDailyWorkEntry();
                  Session["objdbmlDailyWorkEntryList"] = returnListDailyWorkEntryEdit.objdbmlDailyWorkEntry;
-                 rowDailyWork = returnListDailyWorkEntryEdit.objdbmlDailyWorkEntry.FirstOrDefault();
-                 returnListDailyWork = rowDailyWork;
+                 returnListDailyWork = returnListDailyWorkEntryEdit.objdbmlDailyWorkEntry.FirstOrDefault();
                  strOutTimeFinal = objClassUserFunctions.getTimeHHMMTT(returnListDailyWork.OutTime);
                  Session["OutTime"] = strOutTimeFinal;
                  strInTimeFinal = objClassUserFunctions.getTimeHHMMTT(returnListDailyWork.InTime);
@@ -77,12 +74,10 @@ namespace MVCRenneRa.Controllers
         {
             try
             {
-                List<dbmlClient> ClientList = new List<dbmlClient>();
                 List<SelectListItem> lstClient = new List<SelectListItem>();
                 returndbmlClient objdbmlClient = objServiceClient.ClientGetAll(objServiceContract.GetSecurityInfo());
                 if (objdbmlClient != null && objdbmlClient.objdbmlStatus.StatusId == 1)
                 {
-                    ClientList = objdbmlClient.objdbmlClient.ToList();
                     foreach (dbmlClient c in objdbmlClient.objdbmlClient)
                     {
                         lstClient.Add(new SelectListItem()
@@ -111,9 +106,7 @@ namespace MVCRenneRa.Controllers
             try
             {
                 // The user id is kept as text so it can be matched against SelectListItem.Value.
-                string intEMP = "";
-                intEMP = Convert.ToString(Session["UserId"]);
-                List<dbmlEmployeeView> EmployeeList = new List<dbmlEmployeeView>();
+                string strUserId = Convert.ToString(Session["UserId"]);
                 List<SelectListItem> lstEmployee = new List<SelectListItem>();
                 returndbmlEmployee objdbmlEmployee = objServiceClient.EmployeeGetAll(objServiceContract.GetSecurityInfo());
                 if (objdbmlEmployee != null && objdbmlEmployee.objdbmlStatus.StatusId == 1)
@@ -136,7 +129,7 @@ namespace MVCRenneRa.Controllers
                     }
                     else
                     {
-                        ViewBag.Employee = lstEmployee.Where(c => c.Value == intEMP).ToList();
+                        ViewBag.Employee = lstEmployee.Where(c => c.Value == strUserId).ToList();
                     }
 
                 }
@@ -160,9 +153,6 @@ namespace MVCRenneRa.Controllers
         {
             try
             {
-                string intEMP = "";
-                intEMP = Convert.ToString(Session["UserId"]);
-                List<dbmlDesignation> DesignationList = new List<dbmlDesignation>();
                 List<SelectListItem> lstDesignation = new List<SelectListItem>();
                 returndbmlDesignation objdbmlDesignation = objServiceClient.DesignationGetAll(objServiceContract.GetSecurityInfo());
                 if (objdbmlDesignation != null && objdbmlDesignation.objdbmlStatus.StatusId == 1)
@@ -204,9 +194,6 @@ namespace MVCRenneRa.Controllers
             {
                 return RedirectToAction("Login", "Home");
             }
-            int flag = 99;
-            String dMgs = "Invalid";
-
             List<dbmlProject> lstProject = new List<dbmlProject>();
             // When the service fails, the status message goes to ViewData and an empty list is
             // returned, so the project drop-down comes back empty instead of as an error.
@@ -219,10 +206,9 @@ namespace MVCRenneRa.Controllers
             {
                 ViewData["MSG"] = objdbmlProject.objdbmlStatus.Status;
             }
-            var autocompletedata = (from s in lstProject select s);
             // AllowGet is needed because MVC refuses to return JSON to a GET request by default.
             // The SelectList gives each item ProjectId as its value and ProjectName as its text.
-            return Json(new SelectList(autocompletedata.ToArray(), "ProjectId", "ProjectName"), JsonRequestBehavior.AllowGet);
+            return Json(new SelectList(lstProject.ToArray(), "ProjectId", "ProjectName"), JsonRequestBehavior.AllowGet);
         }
 
        
@@ -350,7 +336,7 @@ namespace MVCRenneRa.Controllers
                     // becomes "00:00".
                     if (objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Count > 0)
                     {
-                        dailyWorkEntryHours = (decimal)(objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Sum(a => a.Hours));
+                        dailyWorkEntryHours = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Sum(a => a.Hours);
                         dailyWorkEntryMinutes = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Sum(a => a.Minuts);
                         Count = objrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && a.PropertyId != HardCodeValues.TeaBreak).Count();
                         // Minutes are summed across rows and then carried into hours. For example,
@@ -360,7 +346,6 @@ namespace MVCRenneRa.Controllers
                         TimeSpan ts = TimeSpan.FromMinutes(dailyWorkEntryMinutes);
                         int hours = (int)ts.TotalHours;
                         int minutes = ts.Minutes;
-                        int secs = ts.Seconds;
                         decimal totalhour = dailyWorkEntryHours + hours;
                         TotalTime = Convert.ToString(totalhour).PadLeft(2, '0') + ":" + Convert.ToString(minutes).PadLeft(2, '0');
                     }

@@ -33,8 +33,8 @@ namespace MVCRenneRa.Controllers
                 returndbmlHoliday objreturndbmlHoliday = new returndbmlHoliday();
                 try
                 {
-                    String strDate = DateTime.ParseExact(Convert.ToString(objdbmlHolidayView.ZZHolidayDate), "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objdbmlHolidayView.ZZHolidayDate = Convert.ToString(strDate);
+                    String strDate = DateTime.ParseExact(objdbmlHolidayView.ZZHolidayDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                    objdbmlHolidayView.ZZHolidayDate = strDate;
                     objreturndbmlHoliday = objServiceClient.HolidayUpdate(objdbmlHolidayView, objServiceContract.GetSecurityInfo());
                     strMassage = objreturndbmlHoliday.objdbmlStatus.Status;
                 }

@@ -68,13 +68,7 @@ namespace MVCRenneRa.Controllers
                         }
                         else
                         {
-                            DateTime strFromDate = DateTime.Now;
-
-                            var date1 = strFromDate.Date;
-
-                            var FromDt1 = date1;
-
-                            strDate = FromDt1.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                            strDate = DateTime.Now.Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                         }
 
                         if (model.ToDate != null)
@@ -85,13 +79,7 @@ namespace MVCRenneRa.Controllers
                         }
                         else
                         {
-                            DateTime strToDate = DateTime.Now;
-
-                            var date1 = strToDate.Date;
-
-                            var ToDt1 = date1;
-
-                            strTodate = ToDt1.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                            strTodate = DateTime.Now.Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                         }
 
                         if (model.EmployeeId != 0)
@@ -127,8 +115,6 @@ namespace MVCRenneRa.Controllers
                                 decimal DecTotalStatusTotalMinuts = DecTotalStatusConvert + ExtraMinutes;
                                 decimal DecTotalPerHoursConvert = decOfficeTimeHours * 60;
                                 decimal DecDecResultTotMin = DecTotalStatusTotalMinuts - DecTotalPerHoursConvert;
-
-                                decimal DecTotalStatusMod = DecDecResultTotMin % 60;
 
                                 int ExtraStatusMin;
 
@@ -321,10 +307,7 @@ namespace MVCRenneRa.Controllers
                     {
                         intEmployeeId = Convert.ToInt32(Session["UserId"]);
 
-                        strCurrentDate = model.CurrentDate;
-
-                        DateTime StrCurrnetDate = DateTime.ParseExact(model.CurrentDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
-                        StrDate = StrCurrnetDate;
+                        StrDate = DateTime.ParseExact(model.CurrentDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
 
                         strCurrentDate = DateTime.ParseExact(model.CurrentDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
 
@@ -375,11 +358,9 @@ namespace MVCRenneRa.Controllers
                                 Session["objdbmlDailyWorkEntryList"] = null;
                                 Session["InTime"] = "";
 
-                                string OfficeInTime = "";
-
                                 DateTime SelectedDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
                                 DateTime SelectedDateTime = objClassUserFunctions.ToDateTimeDate(SelectedDate, "10:00 AM").Value;
-                                OfficeInTime = objClassUserFunctions.getTimeHHMMTT(SelectedDateTime);
+                                string OfficeInTime = objClassUserFunctions.getTimeHHMMTT(SelectedDateTime);
 
 
                                 Session["InTime"] = OfficeInTime;

@@ -24,8 +24,7 @@ namespace MVCRenneRa.Controllers
                 if (Session["DailyAttendanceImp"] != null && ReportType != "")
                 {
                     GridView gridview = new ExportGridView();
-                    string FileName = "";
-                    FileName = "Attendance Import";
+                    string FileName = "Attendance Import";
                     ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView> ObjDailyThumbEntryView = Session["DailyAttendanceImp"] as ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView>;
                     if (ObjDailyThumbEntryView != null)
                     {
@@ -84,8 +83,7 @@ namespace MVCRenneRa.Controllers
                 if (Session["ExportThumbTime"] != null && ReportType != "")
                 {
                     GridView gridview = new ExportGridView();
-                    string FileName = "";
-                    FileName = "Attendance Import";
+                    string FileName = "Attendance Import";
                     ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView> ObjDailyThumbEntryView = Session["ExportThumbTime"] as ObservableCollection<DailyWorkEntryServiceReference.dbmlDailyThumbEntryView>;
                     if (ObjDailyThumbEntryView != null)
                     {
@@ -142,8 +140,7 @@ namespace MVCRenneRa.Controllers
                 if (Session["ExportAttendanceRegister"] != null && ReportType != "")
                 {
                     GridView gridview = new ExportGridView();
-                    string FileName = "";
-                    FileName = "Attendance Register";
+                    string FileName = "Attendance Register";
                     ObservableCollection<DailyWorkEntryServiceReference.dbmlAttendanceRegisterView> ObjAttendanceRegisterView = Session["ExportAttendanceRegister"] as ObservableCollection<DailyWorkEntryServiceReference.dbmlAttendanceRegisterView>;
                     if (ObjAttendanceRegisterView != null)
                     {
@@ -220,8 +217,7 @@ namespace MVCRenneRa.Controllers
             ViewBag.Project = lstProject;//this is for binding combobox in UI
 
 
-            List<SelectListItem> lstWorkType = new List<SelectListItem>();
-            lstWorkType = PropertyGetByPropertyType("WorkType");
+            List<SelectListItem> lstWorkType = PropertyGetByPropertyType("WorkType");
 
             ViewBag.CategoryWorkType = lstWorkType; //this is for binding combobox in UI
             return View();
@@ -232,9 +228,7 @@ namespace MVCRenneRa.Controllers
         {
             try
             {
-                string intEMP = "";
-                intEMP = Convert.ToString(Session["UserId"]);
-                List<DailyWorkEntryServiceReference.dbmlEmployeeView> lstEmployeeView = new List<DailyWorkEntryServiceReference.dbmlEmployeeView>();
+                string strUserId = Convert.ToString(Session["UserId"]);
                 List<SelectListItem> lstItem = new List<SelectListItem>();
                 DailyWorkEntryServiceReference.returndbmlEmployee ObjReturnAddress = objServiceClient.EmployeeGetByActiveStatus(blnStatus, objServiceContract.GetSecurityInfo());
 
@@ -256,7 +250,7 @@ namespace MVCRenneRa.Controllers
                     }
                     else
                     {
-                        ViewBag.Employee = lstItem.Where(c => c.Value == intEMP).ToList<SelectListItem>();
+                        ViewBag.Employee = lstItem.Where(c => c.Value == strUserId).ToList<SelectListItem>();
                     }
                 }
                 else
@@ -280,19 +274,15 @@ namespace MVCRenneRa.Controllers
 
             string strTotalTime = "";
             string TotalTime = "";
-            decimal intTotalSeconds;
-            int intTotalMinutes = 0;
             int IntPunchingDaysInInput = 0;
             int IntPunch12HrsInOutTime = 0;
             int IntPunch12HrsWithoutOutTime = 0;
-            decimal intBalanceHoliday;
             String BalenceTime = "";
             string strBalenceTime = "";
             string strExHours = "";
             int ExpectedHours = 0;
             int IntHolydaysNoThumb12 = 0;
             int IntHolydaysNoThumb8 = 0;
-            int IntExcessHoliday = 0;
             int IntTotalDaysWork = 0;
             int status = 99;
             string hours = "Invalid";
@@ -302,7 +292,7 @@ namespace MVCRenneRa.Controllers
             string strFromDate = DateTime.ParseExact(FromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
             string strToDate = DateTime.ParseExact(ToDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
            
-            DailyWorkEntryServiceReference.returndbmlDailyThumbEntryView ObjdbmlDailyThumbEntryView = objServiceClient.DailyThumbEntryGetByFromEntryDateToEntryDateEmployeeId(strFromDate.ToString(), strToDate.ToString(), EmployeeId, objServiceContract.GetSecurityInfo());
+            DailyWorkEntryServiceReference.returndbmlDailyThumbEntryView ObjdbmlDailyThumbEntryView = objServiceClient.DailyThumbEntryGetByFromEntryDateToEntryDateEmployeeId(strFromDate, strToDate, EmployeeId, objServiceContract.GetSecurityInfo());
 
 
             //Session for export Export (thumbs)
@@ -328,7 +318,7 @@ namespace MVCRenneRa.Controllers
                             ObjModelDailyAttandanceImportCls.StrEntryDate = otr.Date;
                             ObjModelDailyAttandanceImportCls.Day = otr.Day;
                             ObjModelDailyAttandanceImportCls.DailyThumbEntryKey = otr.DailyThumbEntryKey;
-                            ObjModelDailyAttandanceImportCls.OutPersonalMinutes = Convert.ToInt32(otr.OutPersonalMinutes);
+                            ObjModelDailyAttandanceImportCls.OutPersonalMinutes = otr.OutPersonalMinutes;
                             ObjModelDailyAttandanceImportCls.Remark = otr.Remark;
                             ObjModelDailyAttandanceImportCls.ZZAttendanceType = otr.ZZAttendanceType;
                             ObjModelDailyAttandanceImportCls.AttendanceTypePropId = Convert.ToInt32(otr.AttendanceTypePropId);
@@ -352,9 +342,7 @@ namespace MVCRenneRa.Controllers
                                 TotalTime = "00:00";
                             }
 
-                            int itempOutInMinutes = 0;
-
-                            itempOutInMinutes = Convert.ToInt32(itemp) - Convert.ToInt32(otr.OutPersonalMinutes);
+                            int itempOutInMinutes = itemp - otr.OutPersonalMinutes;
                             if (otr.AttendanceTypePropId == 23 || otr.AttendanceTypePropId == 26)
                             {
                                 IntPunch12HrsInOutTime = IntPunch12HrsInOutTime + itempOutInMinutes;
@@ -377,7 +365,7 @@ namespace MVCRenneRa.Controllers
                             if (strNTotaltimeInMinute != "")
                             {
                                 int minutes;
-                                int hours_1 = Math.DivRem(Convert.ToInt32(itempOutInMinutes), 60, out minutes);
+                                int hours_1 = Math.DivRem(itempOutInMinutes, 60, out minutes);
                                 TotalTime = Convert.ToString(hours_1) + ":" + minutes;
 
                                 var splitForDis1 = TotalTime.Split(':');
@@ -400,12 +388,6 @@ namespace MVCRenneRa.Controllers
                             ObjModelDailyAttandanceImportCls.TotalTime = TotalTime;
                             ModelDailyAttandanceImport.Add(ObjModelDailyAttandanceImportCls);
                         }
-                        var FindingSalDays = ObjdbmlDailyThumbEntryView.objdbmlDailyThumbEntryView.Where(a => a.AttendanceTypePropId == 23).ToList();
-
-                        intTotalSeconds = Convert.ToInt32(FindingSalDays.Sum(a => a.Hours));
-                        intTotalMinutes = Convert.ToInt32(FindingSalDays.Sum(a => a.Minuts));
-                        int intOutPersonalMinutes = Convert.ToInt32(FindingSalDays.Sum(a => a.OutPersonalMinutes));
-
                         IntTotalDaysWork = IntHolydaysNoThumb12 - IntPunch12HrsWithoutOutTime;
 
                         int inhrs = IntPunch12HrsInOutTime / 60;
@@ -426,9 +408,8 @@ namespace MVCRenneRa.Controllers
                         }
                         strExHours = Convert.ToString(ExpectedHours).PadLeft(2, '0');
                         decimal NstrTotalinInMin = IntPunch12HrsInOutTime;
-                        decimal NstrExHrInmin = Convert.ToInt32(ExpectedHours * 60);
+                        decimal NstrExHrInmin = ExpectedHours * 60;
                         decimal TempNw = NstrTotalinInMin - NstrExHrInmin;
-                        decimal ItemNw = (TempNw % 60);
                         int rhrs = 0;
                         int rmin = Math.DivRem(Convert.ToInt32(TempNw), 60, out rhrs);
                         BalenceTime = Convert.ToString(rmin) + ":" + rhrs;

@@ -104,11 +104,10 @@ namespace MVCRenneRa.Controllers
                     ObservableCollection<dbmlDailyWorkEntry> objdbmlDailyWorkEntryList =
                         Session["objdbmlDailyWorkEntryList"] as ObservableCollection<dbmlDailyWorkEntry>;
 
-                    ObservableCollection<dbmlDailyWorkEntryDetailView> objdbmlDailyWorkEntryDetailViewNewlist = new ObservableCollection<dbmlDailyWorkEntryDetailView>();
                     ObservableCollection<dbmlDailyWorkEntryDetailView> objdbmlDailyWorkEntryDetailViewlist1 =
                         Session["objdbmlDailyWorkEntryDetailViewlist"] as ObservableCollection<dbmlDailyWorkEntryDetailView>;
 
-                    objdbmlDailyWorkEntryDetailViewNewlist = new ObservableCollection<dbmlDailyWorkEntryDetailView>((objdbmlDailyWorkEntryDetailViewlist1 ?? new ObservableCollection<dbmlDailyWorkEntryDetailView>()).
+                    ObservableCollection<dbmlDailyWorkEntryDetailView> objdbmlDailyWorkEntryDetailViewNewlist = new ObservableCollection<dbmlDailyWorkEntryDetailView>((objdbmlDailyWorkEntryDetailViewlist1 ?? new ObservableCollection<dbmlDailyWorkEntryDetailView>()).
                             Where(itm => itm.DailyWorkEntryDetailId != intDailyWorkEntryDetailId));
 
 
@@ -192,7 +191,7 @@ namespace MVCRenneRa.Controllers
                         int intDailyworkEntrymaxId = objlist.Max(a => a.DailyWorkEntryDetailId);
                         DateTime idFromDateTime = Convert.ToDateTime(objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().FromDateTime);
 
-                        fromdate = Convert.ToString(objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().FromDate);
+                        fromdate = objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().FromDate;
 
                         DateTime serverServerNow = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
                         if (idFromDateTime.TimeOfDay > serverServerNow.TimeOfDay)
@@ -208,7 +207,7 @@ namespace MVCRenneRa.Controllers
 
                     //Now Time
                     DateTime serverNow = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
-                    string currenttimes = Convert.ToString(objClassUserFunctions.getTimeHHMMTT(serverNow));
+                    string currenttimes = objClassUserFunctions.getTimeHHMMTT(serverNow);
                     DateTime dtdate = objClassUserFunctions.ToDateTime(fromdate).Value;
                     //Now Current Date From Date Get Joined
                     DateTime? inDatetimes = objClassUserFunctions.ToDateTimeDate(dtdate, currenttimes);
@@ -220,13 +219,11 @@ namespace MVCRenneRa.Controllers
 
                     if (objReturndbmlDailyWorkEntryDetailView.objdbmlStatus != null && objReturndbmlDailyWorkEntryDetailView.objdbmlStatus.StatusId == 1)
                     {
-                        dbmlDailyWorkEntryDetailView tobeRemoveobjdbmlDailyWorkEntryDetailView = new dbmlDailyWorkEntryDetailView();
-                        tobeRemoveobjdbmlDailyWorkEntryDetailView = objlist.FirstOrDefault(itm => itm.DailyWorkEntryDetailId == intDailyWorkEntryDetailId);
+                        dbmlDailyWorkEntryDetailView tobeRemoveobjdbmlDailyWorkEntryDetailView = objlist.FirstOrDefault(itm => itm.DailyWorkEntryDetailId == intDailyWorkEntryDetailId);
                         //Remove Id 
                         objlist.Remove(tobeRemoveobjdbmlDailyWorkEntryDetailView);
                         //Add Id
-                        dbmlDailyWorkEntryDetailView tobeReturnobjdbmlDailyWorkEntryDetailView = new dbmlDailyWorkEntryDetailView();
-                        tobeReturnobjdbmlDailyWorkEntryDetailView = objReturndbmlDailyWorkEntryDetailView.objdbmlDailyWorkEntryDetailView.FirstOrDefault();
+                        dbmlDailyWorkEntryDetailView tobeReturnobjdbmlDailyWorkEntryDetailView = objReturndbmlDailyWorkEntryDetailView.objdbmlDailyWorkEntryDetailView.FirstOrDefault();
                         objlist.Add(tobeReturnobjdbmlDailyWorkEntryDetailView);
 
                         Session["objdbmlDailyWorkEntryDetailViewlist"] = objlist;
@@ -283,15 +280,14 @@ namespace MVCRenneRa.Controllers
 
                         objDailyWorkEntryDetailViewOldRow = objreturndbmlDailyWorkEntryDetail.objdbmlDailyWorkEntryDetail.FirstOrDefault();
                         dbmlDailyWorkEntryDetail objNewRow = new dbmlDailyWorkEntryDetail();
-                        returndbmlDailyWorkEntryDetailView objdbmlDWEDVReturn = new returndbmlDailyWorkEntryDetailView();
                         ObservableCollection<dbmlDailyWorkEntryDetail> objlistfirst = new ObservableCollection<dbmlDailyWorkEntryDetail>();
 
                         if ((objlist == null || objlist.Count == 0))
                         {
-                            DateTime? dtDate = objClassUserFunctions.ToDateTime(strCurrentDate).Value;
-                            string InDatetimes = Convert.ToString(objClassUserFunctions.getTimeHHMMTT(Convert.ToDateTime(Session["InDateTime"])));
+                            DateTime dtDate = objClassUserFunctions.ToDateTime(strCurrentDate).Value;
+                            string InDatetimes = objClassUserFunctions.getTimeHHMMTT(Convert.ToDateTime(Session["InDateTime"]));
                             //Now Current Date From Date Get Joined
-                            objNewRow.FromTime = objClassUserFunctions.ToDateTimeDate(dtDate.Value, InDatetimes);
+                            objNewRow.FromTime = objClassUserFunctions.ToDateTimeDate(dtDate, InDatetimes);
                         }
                         else
                         {
@@ -300,7 +296,7 @@ namespace MVCRenneRa.Controllers
                             if (objlist != null && objlist.Count > 0)
                             {
                                 int intDailyworkEntrymaxId = objlist.Max(a => a.DailyWorkEntryDetailId);
-                                fromdate = Convert.ToString(objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).DefaultIfEmpty().FirstOrDefault().ToTdate);
+                                fromdate = objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).DefaultIfEmpty().FirstOrDefault().ToTdate;
                             }
 
                             string endTimestr = SetStartTime();
@@ -316,10 +312,9 @@ namespace MVCRenneRa.Controllers
 
                             }
 
-                            DateTime? dtDate = objClassUserFunctions.ToDateTime(fromdate).Value;
-                            string InDatetimes = Convert.ToString(endTimestr);
+                            DateTime dtDate = objClassUserFunctions.ToDateTime(fromdate).Value;
                             //Now Current Date From Date Get Joined
-                            objNewRow.FromTime = objClassUserFunctions.ToDateTimeDate(dtDate.Value, InDatetimes);
+                            objNewRow.FromTime = objClassUserFunctions.ToDateTimeDate(dtDate, endTimestr);
 
                             if (commonStatic.IsDateNull(objNewRow.FromTime))
                             {
@@ -348,12 +343,11 @@ namespace MVCRenneRa.Controllers
                         objNewRow.TabName = objDailyWorkEntryDetailViewOldRow.TabName;
                         objNewRow.Description = objDailyWorkEntryDetailViewOldRow.Description;
                         objlistfirst.Add(objNewRow);
-                        objdbmlDWEDVReturn = objServiceClient.DailyWorkEntryDetailInsert(objlistfirst, objServiceContract.GetSecurityInfo());
+                        returndbmlDailyWorkEntryDetailView objdbmlDWEDVReturn = objServiceClient.DailyWorkEntryDetailInsert(objlistfirst, objServiceContract.GetSecurityInfo());
 
                         if (objdbmlDWEDVReturn.objdbmlStatus != null && objdbmlDWEDVReturn.objdbmlStatus.StatusId == 1)
                         {
-                            dbmlDailyWorkEntryDetailView objReturndbmlDailyWorkEntryDetailView = new dbmlDailyWorkEntryDetailView();
-                            objReturndbmlDailyWorkEntryDetailView =
+                            dbmlDailyWorkEntryDetailView objReturndbmlDailyWorkEntryDetailView =
                                 objdbmlDWEDVReturn.objdbmlDailyWorkEntryDetailView.FirstOrDefault();
 
                             if (objlist == null)

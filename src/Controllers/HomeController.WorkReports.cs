@@ -55,16 +55,16 @@ namespace MVCRenneRa.Controllers
                     if (model.FromDate != null)
                     { FromDate = DateTime.ParseExact(model.FromDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
                     else
-                    { FromDate = Convert.ToDateTime(DateTime.Now).Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
+                    { FromDate = DateTime.Now.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
 
                     if (model.ToDate != null)
                     { ToDate = DateTime.ParseExact(model.ToDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
                     else
-                    { ToDate = Convert.ToDateTime(DateTime.Now).Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
+                    { ToDate = DateTime.Now.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
 
                     #region Filter
                     if (model.EmployeeId != 0)
-                    { EmpolyeId = Convert.ToInt32(model.EmployeeId); }
+                    { EmpolyeId = model.EmployeeId; }
                     #endregion
 
 
@@ -80,7 +80,7 @@ namespace MVCRenneRa.Controllers
                         if (objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Count > 0)
                         {
                             strTotlaHours = Convert.ToInt32(objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Hours));
-                            sumTotalPerEmployeeMinutes = Convert.ToInt32(objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Minuts));
+                            sumTotalPerEmployeeMinutes = objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Minuts);
 
                             #region Calc Hours
                             tallyWorkingDaysCountMoreThen9Hours = objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Where(a => a.Hours >= 9).Count();
@@ -94,7 +94,7 @@ namespace MVCRenneRa.Controllers
                             #endregion
 
                             // total working Hours office and home
-                            decimal TotalWorkedHours = Convert.ToDecimal(decimal.Add(strTotlaHours, h));
+                            decimal TotalWorkedHours = decimal.Add(strTotlaHours, h);
 
                             tallyWorkHoursFormatWise = Convert.ToString(TotalWorkedHours).PadLeft(2, '0') + ":" + Convert.ToString(m).PadLeft(2, '0');
                             TotalRequiredHoursFormatWise = totalWorkingDaysPerEmployee * 9;
@@ -102,13 +102,12 @@ namespace MVCRenneRa.Controllers
 
 
                             //calc differenceTime
-                            decimal totalWorkHoursother = Convert.ToDecimal(TotalWorkedHours * 60);
-                            decimal totalWorkedMinutesOther = Convert.ToDecimal(totalWorkHoursother + m);
+                            decimal totalWorkHoursother = TotalWorkedHours * 60;
+                            decimal totalWorkedMinutesOther = totalWorkHoursother + m;
 
-                            decimal totalRequiredHoursOtherFormatWise = Convert.ToDecimal(TotalRequiredHoursFormatWise * 60);
-                            decimal differenceMinutesOther = Convert.ToDecimal(totalWorkedMinutesOther - totalRequiredHoursOtherFormatWise);
+                            decimal totalRequiredHoursOtherFormatWise = TotalRequiredHoursFormatWise * 60;
+                            decimal differenceMinutesOther = totalWorkedMinutesOther - totalRequiredHoursOtherFormatWise;
 
-                            decimal actualDifferenceMinutesOther = Convert.ToDecimal(differenceMinutesOther % 60);
                             int HoursOther = System.Math.DivRem(System.Convert.ToInt32(differenceMinutesOther), 60, out strTallyMinutes);
 
                             displayNegativeHoursFormatWise = Convert.ToString(HoursOther) + ":" + strTallyMinutes;
@@ -186,8 +185,7 @@ namespace MVCRenneRa.Controllers
             ViewBag.Project = PropertyName;
 
             //Work Category
-            List<SelectListItem> PropertyCategory = new List<SelectListItem>();
-            PropertyCategory = PropertyGetByPropertyType("WorkType");
+            List<SelectListItem> PropertyCategory = PropertyGetByPropertyType("WorkType");
             ViewBag.CategoryWorkType = PropertyCategory;
 
             return View();
@@ -205,8 +203,7 @@ namespace MVCRenneRa.Controllers
             ViewBag.Project = PropertyName;
 
             //Work Category
-            List<SelectListItem> PropertyCategory = new List<SelectListItem>();
-            PropertyCategory = PropertyGetByPropertyType("WorkType");
+            List<SelectListItem> PropertyCategory = PropertyGetByPropertyType("WorkType");
             ViewBag.CategoryWorkType = PropertyCategory;
 
             return View();
@@ -245,7 +242,7 @@ namespace MVCRenneRa.Controllers
                     }
                     else
                     {
-                        FromDate = Convert.ToDateTime(DateTime.Now).Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        FromDate = DateTime.Now.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (model.ToDate != null)
@@ -254,7 +251,7 @@ namespace MVCRenneRa.Controllers
                     }
                     else
                     {
-                        ToDate = Convert.ToDateTime(DateTime.Now).Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        ToDate = DateTime.Now.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     #region Filter
@@ -283,17 +280,16 @@ namespace MVCRenneRa.Controllers
                         Session["rptDailyWorkEntryDetail"] = objrptDailyWorkEntryCollection;
                         if (objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Count > 0)
                         {
-                            sumTotalMinutes = Convert.ToDecimal(objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Hours));
-                            houres = Convert.ToInt32(objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Minuts));
+                            sumTotalMinutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Hours);
+                            houres = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Minuts);
 
                             minutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Count();
                             
                             TimeSpan spominutes = TimeSpan.FromMinutes(houres);
                             int h = (int)spominutes.TotalHours;
                             int m = spominutes.Minutes;
-                            int s = spominutes.Seconds;
 
-                            decimal TotalHours = Convert.ToDecimal(decimal.Add(sumTotalMinutes, h)); 
+                            decimal TotalHours = decimal.Add(sumTotalMinutes, h);
                             displayOutput = Convert.ToString(TotalHours).PadLeft(2, '0') + ":" + Convert.ToString(m).PadLeft(2, '0');                            
                         }
 

@@ -43,10 +43,8 @@ namespace MVCRenneRa.Controllers
                 {
                     if (Objresult.objdbmlEmployeeLoginView != null && Objresult.objdbmlEmployeeLoginView.Count > 0)
                     {
-                        System.Collections.ObjectModel.ObservableCollection<MVCRenneRa.DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView> ObjdbmlDailyWorkEntryDetailView = new System.Collections.ObjectModel.ObservableCollection<MVCRenneRa.DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView>();
-                        System.Collections.ObjectModel.ObservableCollection<MVCRenneRa.DailyWorkEntryServiceReference.dbmlDailyWorkEntry> ObjDailyWorkEntryList = new System.Collections.ObjectModel.ObservableCollection<MVCRenneRa.DailyWorkEntryServiceReference.dbmlDailyWorkEntry>();
-                        ObjDailyWorkEntryList = Objresult.objdbmlDailyWorkEntry;
-                        ObjdbmlDailyWorkEntryDetailView = Objresult.objdbmlDailyWorkEntryDetailView;
+                        ObservableCollection<dbmlDailyWorkEntry> ObjDailyWorkEntryList = Objresult.objdbmlDailyWorkEntry;
+                        ObservableCollection<dbmlDailyWorkEntryDetailView> ObjdbmlDailyWorkEntryDetailView = Objresult.objdbmlDailyWorkEntryDetailView;
                         Session["objdbmlDailyWorkEntryDetailViewlist"] = ObjdbmlDailyWorkEntryDetailView;
                         Session["objdbmlDailyWorkEntryList"] = ObjDailyWorkEntryList;
 
@@ -127,8 +125,7 @@ namespace MVCRenneRa.Controllers
             ObservableCollection<dbmlDailyWorkEntryDetailView> ObjdbmlDailyWorkEntryDetailView = Session["objdbmlDailyWorkEntryDetailViewlist"] as ObservableCollection<dbmlDailyWorkEntryDetailView>;
             ViewBag.DailyWorkSheetDetails = ObjdbmlDailyWorkEntryDetailView.ToList();
             DailyWorkEntryHeaderSession();
-            List<SelectListItem> dWorkTypes = new List<SelectListItem>();
-            dWorkTypes = PropertyGetByPropertyType("WorkType");
+            List<SelectListItem> dWorkTypes = PropertyGetByPropertyType("WorkType");
             ViewBag.CategoryWorkType = dWorkTypes;
             return View();
         }
@@ -354,12 +351,10 @@ namespace MVCRenneRa.Controllers
                                 // row is appended.
                                 if (IsNew == false)
                                 {
-                                    DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView ObjdbmlDailyWorkEntryDetailViewNew = new DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView();
-                                    ObjdbmlDailyWorkEntryDetailViewNew = ObjdbmlDailyWorkEntryDetailView.FirstOrDefault(itm => itm.DailyWorkEntryDetailId == model.DailyWorkEntryDetailId);
+                                    dbmlDailyWorkEntryDetailView ObjdbmlDailyWorkEntryDetailViewNew = ObjdbmlDailyWorkEntryDetailView.FirstOrDefault(itm => itm.DailyWorkEntryDetailId == model.DailyWorkEntryDetailId);
                                     ObjdbmlDailyWorkEntryDetailView.Remove(ObjdbmlDailyWorkEntryDetailViewNew);
                                 }
-                                DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView SubObjdbmlDailyWorkEntryDetailView = new DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView();
-                                SubObjdbmlDailyWorkEntryDetailView = Objresult.objdbmlDailyWorkEntryDetailView.FirstOrDefault();
+                                dbmlDailyWorkEntryDetailView SubObjdbmlDailyWorkEntryDetailView = Objresult.objdbmlDailyWorkEntryDetailView.FirstOrDefault();
                                 ObjdbmlDailyWorkEntryDetailView.Add(SubObjdbmlDailyWorkEntryDetailView);
                                 Session["objdbmlDailyWorkEntryDetailViewlist"] = ObjdbmlDailyWorkEntryDetailView;
                                 // The reply lists rows by ascending id, while the session list
