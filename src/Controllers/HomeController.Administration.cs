@@ -54,7 +54,7 @@ namespace MVCRenneRa.Controllers
             else
             {
                 string Message = "Invalid";
-                int HolidayKey = 0;
+                int intCountCheck = 0;
                 returndbmlDailyThumbEntryCountCheck objreturndbmlList = new returndbmlDailyThumbEntryCountCheck();
                 try
                 {
@@ -62,7 +62,7 @@ namespace MVCRenneRa.Controllers
                     objreturndbmlList = objServiceClient.DailyThumbEntryCountCheckGetByEntryDate(FromDate, objServiceContract.GetSecurityInfo());
                     if (objreturndbmlList.objdbmlStatus != null && objreturndbmlList.objdbmlStatus.StatusId == 1)
                     {
-                        HolidayKey = objreturndbmlList.CountCheck;
+                        intCountCheck = objreturndbmlList.CountCheck;
                     }
                     Message = objreturndbmlList.objdbmlStatus.Status;
                 }
@@ -637,8 +637,8 @@ namespace MVCRenneRa.Controllers
                 returndbmlHoliday objreturndbmlHoliday = new returndbmlHoliday();
                 try
                 {
-                    string urlDate = DateTime.ParseExact(objdbmlHolidayView.ZZHolidayDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-                    objdbmlHolidayView.ZZHolidayDate = urlDate;
+                    string strHolidayDate = DateTime.ParseExact(objdbmlHolidayView.ZZHolidayDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                    objdbmlHolidayView.ZZHolidayDate = strHolidayDate;
                     objreturndbmlHoliday = objServiceClient.HolidayInsert(objdbmlHolidayView, objServiceContract.GetSecurityInfo());
                     Message = objreturndbmlHoliday.objdbmlStatus.Status;
                 }

@@ -29,7 +29,7 @@ namespace MVCRenneRa.Controllers
             }
             // StatusId 99 with "Invalid" is the reply when model is null. StatusId 1 marks a
             // usable result.
-            string dbTimes = ""; int InOrOut = 99; int IsProperty = 0; string Msg = "Invalid";
+            string dbTimes = ""; int intStatusId = 99; int IsProperty = 0; string Msg = "Invalid";
 
             
             List<dbmlDailyWorkEntryDetailView> objdbmlDailyWorkEntryDetailView = new List<dbmlDailyWorkEntryDetailView>();
@@ -57,13 +57,13 @@ namespace MVCRenneRa.Controllers
                         // the user must close that task first.
                         if (commonStatic.IsDateNull(lastToTime))
                         {
-                            InOrOut = 99;
+                            intStatusId = 99;
                             Msg = "Please Save end time for Daily work entry.";
                             // AllowGet is needed because MVC refuses JSON replies to GET requests
                             // by default.
-                            return Json(new { FromTime = dbTimes, StatusIdForlunch = IsProperty, Status = Msg, StatusId = InOrOut }, JsonRequestBehavior.AllowGet);
+                            return Json(new { FromTime = dbTimes, StatusIdForlunch = IsProperty, Status = Msg, StatusId = intStatusId }, JsonRequestBehavior.AllowGet);
                         }
-                        InOrOut = 1;
+                        intStatusId = 1;
                         // The next task starts where the latest one ended. With no tasks cached,
                         // it starts at the office in time kept in Session["InTime"].
                         dbTimes = objClassUserFunctions.getTimeHHMMTT(lastToTime);
@@ -71,7 +71,7 @@ namespace MVCRenneRa.Controllers
                     else
                     {
                         dbTimes = ((string)Session["InTime"]);
-                        InOrOut = 1;
+                        intStatusId = 1;
                     }
 
                     // PropertyId 3 or 4 gives StatusIdForlunch 0. Every other id, including 0,
@@ -93,7 +93,7 @@ namespace MVCRenneRa.Controllers
                 Msg = ex.Message;              
                 ViewData["MSG"] = ex.Message;
             }
-            return Json(new { FromTime = dbTimes, StatusIdForlunch = IsProperty, Status = Msg, StatusId = InOrOut }, JsonRequestBehavior.AllowGet);
+            return Json(new { FromTime = dbTimes, StatusIdForlunch = IsProperty, Status = Msg, StatusId = intStatusId }, JsonRequestBehavior.AllowGet);
         }
         #endregion Daily WorkDetails
 
@@ -116,7 +116,7 @@ namespace MVCRenneRa.Controllers
                 ViewData["MSG"] = "Session Expired!";
                 return RedirectToAction("Login", "Home");
             }
-            int InOrOut = 99; string Msg = "Invalid"; string OutTime = ""; string InTime = ""; dbmlDailyWorkEntry objdbmlDailyWorkEntry = new dbmlDailyWorkEntry();
+            int intStatusId = 99; string Msg = "Invalid"; string OutTime = ""; string InTime = ""; dbmlDailyWorkEntry objdbmlDailyWorkEntry = new dbmlDailyWorkEntry();
             try
             {
                 // Without InTime nothing is saved, and the reply is "Invalid" with StatusId 99.
@@ -133,7 +133,7 @@ namespace MVCRenneRa.Controllers
                     returndbmlDailyWorkEntry objreturndbmlDailyWorkEntry = new returndbmlDailyWorkEntry();
                     string prevDate = "";
                     var serverDate = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
-                    var web_currentDate = objClassUserFunctions.getDate_DDMMYYYY(serverDate);
+                    var strServerDate = objClassUserFunctions.getDate_DDMMYYYY(serverDate);
 
                     if (objdbmlDailyWorkEntryList != null)
                     {
@@ -144,7 +144,7 @@ namespace MVCRenneRa.Controllers
                     // no header is cached. Both dates are strings from getDate_DDMMYYYY, so
                     // model.CurrentDate must come in that same form. For the server's own date
                     // this stays false, and the save goes to DailyWorkEntryEdit.
-                    if (model.CurrentDate != web_currentDate && objdbmlDailyWorkEntryList == null && prevDate != model.CurrentDate)
+                    if (model.CurrentDate != strServerDate && objdbmlDailyWorkEntryList == null && prevDate != model.CurrentDate)
                     {
                         NewEntry = true;
                         objDailyEntry.DailyWorkEntryId = 0;
@@ -172,9 +172,9 @@ namespace MVCRenneRa.Controllers
 
                         if (endTime == null || endTime == "")
                         {
-                            InOrOut = 1;
+                            intStatusId = 1;
                             Msg = "Please set End Time.";
-                            return Json(new { OutTime = OutTime, Status = Msg, StatusId = InOrOut }, JsonRequestBehavior.AllowGet);
+                            return Json(new { OutTime = OutTime, Status = Msg, StatusId = intStatusId }, JsonRequestBehavior.AllowGet);
                         }
 
                         model.OutTime = endTime;
@@ -201,9 +201,9 @@ namespace MVCRenneRa.Controllers
                     if (NewEntry)
                     {
                         var serverTime = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
-                        string serverFroTime = objClassUserFunctions.getTimeHHMMTT(serverTime);
+                        string serverFromTime = objClassUserFunctions.getTimeHHMMTT(serverTime);
                         DateTime currentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                        objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(currentDate, serverFroTime);
+                        objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(currentDate, serverFromTime);
                     }
 
                     if (model.OutTime != null && model.OutTime != "")
@@ -216,9 +216,9 @@ namespace MVCRenneRa.Controllers
                         // default(DateTime), which is midnight, so any out time passes.
                         if (InTime1.TimeOfDay > OutTime1.TimeOfDay)
                         {
-                            InOrOut = 1;
+                            intStatusId = 1;
                             Msg = "Out Time must be greater than In Time.";
-                            return Json(new { OutTime = OutTime, Status = Msg, StatusId = InOrOut }, JsonRequestBehavior.AllowGet);
+                            return Json(new { OutTime = OutTime, Status = Msg, StatusId = intStatusId }, JsonRequestBehavior.AllowGet);
                         }
                     }
 
@@ -284,7 +284,7 @@ namespace MVCRenneRa.Controllers
                                 }
 
                                 Msg = "Data Saved Successfully";
-                                InOrOut = 1;
+                                intStatusId = 1;
                             }
                         }
                     }
@@ -303,7 +303,7 @@ namespace MVCRenneRa.Controllers
 
             // DailyWorkEntry is never filled in this action, so it is always a new empty header.
             // The saved times come back in InTime and OutTime.
-            return Json(new { DailyWorkEntry = objdbmlDailyWorkEntry, InTime = InTime, OutTime = OutTime, Status = Msg, StatusId = InOrOut }, JsonRequestBehavior.AllowGet);
+            return Json(new { DailyWorkEntry = objdbmlDailyWorkEntry, InTime = InTime, OutTime = OutTime, Status = Msg, StatusId = intStatusId }, JsonRequestBehavior.AllowGet);
         }
         #endregion SetOfficeOutTime
 
@@ -317,7 +317,7 @@ namespace MVCRenneRa.Controllers
                 ViewData["MSG"] = "Session Expired!";
                 return RedirectToAction("Login", "Home");
             }
-            int InOrOut = 99; string Msg = "Invalid"; dbmlDailyWorkEntry objdbmlDailyWorkEntry = new dbmlDailyWorkEntry(); string OutTime = ""; string InTime = "";
+            int intStatusId = 99; string Msg = "Invalid"; dbmlDailyWorkEntry objdbmlDailyWorkEntry = new dbmlDailyWorkEntry(); string OutTime = ""; string InTime = "";
             try
             {
                 if (model != null && model.CurrentDate != null)
@@ -333,7 +333,7 @@ namespace MVCRenneRa.Controllers
                     var objdbmlDailyWorkEntryList = Session["objdbmlDailyWorkEntryList"] as ObservableCollection<dbmlDailyWorkEntry>;
 
                     var serverDate = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
-                    var web_currentDate = objClassUserFunctions.getDate_DDMMYYYY(serverDate);
+                    var strServerDate = objClassUserFunctions.getDate_DDMMYYYY(serverDate);
 
                     if (objdbmlDailyWorkEntryList != null)
                     {
@@ -343,12 +343,12 @@ namespace MVCRenneRa.Controllers
                     // either nothing is cached or the cached header is from another date. If the
                     // date is the server's date and nothing is cached, no branch runs: the header
                     // goes to DailyWorkEntryEdit with its default id.
-                    if (model.CurrentDate != web_currentDate && objdbmlDailyWorkEntryList == null)
+                    if (model.CurrentDate != strServerDate && objdbmlDailyWorkEntryList == null)
                     {
                         NewEntry = true;
                         objDailyEntry.DailyWorkEntryId = 0;
                     }
-                    else if (model.CurrentDate != web_currentDate && prevDate != model.CurrentDate)
+                    else if (model.CurrentDate != strServerDate && prevDate != model.CurrentDate)
                     {
                         NewEntry = true;
                         objDailyEntry.DailyWorkEntryId = 0;
@@ -381,15 +381,15 @@ namespace MVCRenneRa.Controllers
                     {
                         // Both branches put the time on model.CurrentDate's date, because the
                         // first is taken only when the two dates are equal.
-                        DateTime currDate = objClassUserFunctions.ToDateTimeDate(serverDate).Value;
-                        DateTime curr_currDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                        if (currDate == curr_currDate)
+                        DateTime dtServerDate = objClassUserFunctions.ToDateTimeDate(serverDate).Value;
+                        DateTime dtSelectedDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                        if (dtServerDate == dtSelectedDate)
                         {
-                            objDailyEntry.InTime = objClassUserFunctions.ToDateTimeDate(currDate, model.InTime);
+                            objDailyEntry.InTime = objClassUserFunctions.ToDateTimeDate(dtServerDate, model.InTime);
                         }
                         else
                         {
-                            objDailyEntry.InTime = objClassUserFunctions.ToDateTimeDate(curr_currDate, model.InTime);
+                            objDailyEntry.InTime = objClassUserFunctions.ToDateTimeDate(dtSelectedDate, model.InTime);
 
                         }
                     }
@@ -402,16 +402,16 @@ namespace MVCRenneRa.Controllers
 
                     if (model.OutTime != null && model.OutTime != "")
                     {
-                        DateTime currDate = objClassUserFunctions.ToDateTimeDate(serverDate).Value;
-                        DateTime curr_currDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                        objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(curr_currDate, model.OutTime);
-                        if (currDate == curr_currDate)
+                        DateTime dtServerDate = objClassUserFunctions.ToDateTimeDate(serverDate).Value;
+                        DateTime dtSelectedDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                        objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(dtSelectedDate, model.OutTime);
+                        if (dtServerDate == dtSelectedDate)
                         {
-                            objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(currDate, model.OutTime);
+                            objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(dtServerDate, model.OutTime);
                         }
                         else
                         {
-                            objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(curr_currDate, model.OutTime);
+                            objDailyEntry.OutTime = objClassUserFunctions.ToDateTimeDate(dtSelectedDate, model.OutTime);
                         }
                     }
                     else
@@ -440,7 +440,7 @@ namespace MVCRenneRa.Controllers
                         Session["OutTime"] = OutTime;
 
                         InTime = objClassUserFunctions.getTimeHHMMTT(objdbmlDailyWorkEntry.InTime);
-                        InOrOut = 1;
+                        intStatusId = 1;
                     }
                     else
                     {
@@ -454,7 +454,7 @@ namespace MVCRenneRa.Controllers
                 Msg = ex.Message;                
                 ViewData["MSG"] = ex.Message;
             }
-            return Json(new { DailyWorkEntry = objdbmlDailyWorkEntry, InTime = InTime, OutTime = OutTime, Status = Msg, StatusId = InOrOut }, JsonRequestBehavior.AllowGet);
+            return Json(new { DailyWorkEntry = objdbmlDailyWorkEntry, InTime = InTime, OutTime = OutTime, Status = Msg, StatusId = intStatusId }, JsonRequestBehavior.AllowGet);
         }
         #endregion Save DailyWorkEntry
 

@@ -214,7 +214,7 @@ namespace MVCRenneRa.Controllers
        
         #endregion
 
-        #region Index					
+        #region Test
         public ActionResult Test()
         {
             return View();

@@ -45,8 +45,8 @@ namespace MVCRenneRa.Controllers
                 string strNegativeTotal = "";
                 decimal decTotalEmployee = 0;
                 decimal decOfficeTimeHours = 0;
-                int intOfficeTimeCount = 0;
-                int intTimeIssueCount = 0;
+                int intLessTimeCount = 0;
+                int intFullTimeCount = 0;
                 string strCountTime = "";
                 string strLackHours = "";
 
@@ -97,8 +97,8 @@ namespace MVCRenneRa.Controllers
                             {
                                 decTotHours = returndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Hours);
                                 intTotMinuts = returndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Minuts);
-                                intTimeIssueCount = returndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Where(a => (a.Hours >= 9)).Count();
-                                intOfficeTimeCount = returndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Where(a => (a.Hours < 9)).Count();
+                                intFullTimeCount = returndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Where(a => (a.Hours >= 9)).Count();
+                                intLessTimeCount = returndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Where(a => (a.Hours < 9)).Count();
 
                                 int ExtraMinutes;
 
@@ -114,11 +114,11 @@ namespace MVCRenneRa.Controllers
                                 decimal DecTotalStatusConvert = TotalHoursEmployee * 60;
                                 decimal DecTotalStatusTotalMinuts = DecTotalStatusConvert + ExtraMinutes;
                                 decimal DecTotalPerHoursConvert = decOfficeTimeHours * 60;
-                                decimal DecDecResultTotMin = DecTotalStatusTotalMinuts - DecTotalPerHoursConvert;
+                                decimal DecDifferenceMinutes = DecTotalStatusTotalMinuts - DecTotalPerHoursConvert;
 
                                 int ExtraStatusMin;
 
-                                int ExtraStatusHoursConvertToMin = Math.DivRem(Convert.ToInt32(DecDecResultTotMin), 60, out ExtraStatusMin);
+                                int ExtraStatusHoursConvertToMin = Math.DivRem(Convert.ToInt32(DecDifferenceMinutes), 60, out ExtraStatusMin);
 
                                 strNegativeTotal = Convert.ToString(ExtraStatusHoursConvertToMin) + ":" + ExtraStatusMin;
 
@@ -166,7 +166,7 @@ namespace MVCRenneRa.Controllers
                     StatusMessage = ex.Message;
                     ViewData["MSG"] = ex.Message;
                 }
-                return Json(new { rptDailyWorkEntryOfficeTimeEmployee = objrptDailyWorkEntryEmployeeWiseList, CountTime = strCountTime, LackHours = strLackHours, FullTimeCount = intTimeIssueCount, LessTimeCount = intOfficeTimeCount, TotailTime = strNegativeTotal, RowCount = decTotalEmployee, TotalTime = strTotalStatus, Status = StatusMessage, StatusId = StatusId }, JsonRequestBehavior.AllowGet);
+                return Json(new { rptDailyWorkEntryOfficeTimeEmployee = objrptDailyWorkEntryEmployeeWiseList, CountTime = strCountTime, LackHours = strLackHours, FullTimeCount = intFullTimeCount, LessTimeCount = intLessTimeCount, TotailTime = strNegativeTotal, RowCount = decTotalEmployee, TotalTime = strTotalStatus, Status = StatusMessage, StatusId = StatusId }, JsonRequestBehavior.AllowGet);
             }
         }
         #endregion
@@ -196,7 +196,7 @@ namespace MVCRenneRa.Controllers
                 try
                 {
 
-                    DailyWorkEntryServiceReference.returndbmlEmployee objReturnEmployeeInsert = new returndbmlEmployee();
+                    DailyWorkEntryServiceReference.returndbmlEmployee objReturnEmployee = new returndbmlEmployee();
                     int intEmployeeId = Convert.ToInt32(Session["UserId"]);
                     string strCurrentPassword = model.CurrentPassword.Trim();
                     string strNewPassword = model.NewPassword.Trim();
@@ -204,11 +204,11 @@ namespace MVCRenneRa.Controllers
 
                     if (model.NewPassword == model.ConfirmPassword)
                     {
-                        objReturnEmployeeInsert = objServiceClient.CheckUserPassword(intEmployeeId, strCurrentPassword, objServiceContract.GetSecurityInfo());
-                        if (objReturnEmployeeInsert.objdbmlStatus.StatusId == 1)
+                        objReturnEmployee = objServiceClient.CheckUserPassword(intEmployeeId, strCurrentPassword, objServiceContract.GetSecurityInfo());
+                        if (objReturnEmployee.objdbmlStatus.StatusId == 1)
                         {
-                            objReturnEmployeeInsert = objServiceClient.UserEditPassword(intEmployeeId, strNewPassword, intEmployeeId, objServiceContract.GetSecurityInfo());
-                            if (objReturnEmployeeInsert.objdbmlStatus.StatusId == 1)
+                            objReturnEmployee = objServiceClient.UserEditPassword(intEmployeeId, strNewPassword, intEmployeeId, objServiceContract.GetSecurityInfo());
+                            if (objReturnEmployee.objdbmlStatus.StatusId == 1)
                             {
                                 ViewData["MSG"] = "Password Updated Successfully";
                             }
@@ -217,7 +217,7 @@ namespace MVCRenneRa.Controllers
                                 ViewData["MSG"] = "Password Updation Failed!";
                             }
                         }
-                        else if (objReturnEmployeeInsert.objdbmlStatus.StatusId == 10)
+                        else if (objReturnEmployee.objdbmlStatus.StatusId == 10)
                         {
                             ViewData["MSG"] = "Your Current Password Invalid!";
                         }
@@ -295,7 +295,7 @@ namespace MVCRenneRa.Controllers
 
                 string strInTime = "", strOutTime = "", strCurrentDate = "";
                 int intEmployeeId = 0;
-                DateTime StrDate;
+                DateTime dtCurrentDate;
 
                 List<dbmlDailyWorkEntryDetailView> objEmployeeWorkDetailList = new List<dbmlDailyWorkEntryDetailView>();
                 ObservableCollection<dbmlDailyWorkEntryDetailView> ObjdbmlDailyWorkEntryDetailViewlist = new ObservableCollection<dbmlDailyWorkEntryDetailView>();
@@ -307,11 +307,11 @@ namespace MVCRenneRa.Controllers
                     {
                         intEmployeeId = Convert.ToInt32(Session["UserId"]);
 
-                        StrDate = DateTime.ParseExact(model.CurrentDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                        dtCurrentDate = DateTime.ParseExact(model.CurrentDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
 
                         strCurrentDate = DateTime.ParseExact(model.CurrentDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
 
-                        returndbmlrptDailyWorkEntryEmployeeWise objdbmlEmployeeTimeDetails = objServiceClient.DailyWorkEntryGetByEmployeeIdInTime(intEmployeeId, StrDate, objServiceContract.GetSecurityInfo());
+                        returndbmlrptDailyWorkEntryEmployeeWise objdbmlEmployeeTimeDetails = objServiceClient.DailyWorkEntryGetByEmployeeIdInTime(intEmployeeId, dtCurrentDate, objServiceContract.GetSecurityInfo());
                         if (objdbmlEmployeeTimeDetails.objdbmlStatus != null && objdbmlEmployeeTimeDetails.objdbmlStatus.StatusId == 1)
                         {
                             if (objdbmlEmployeeTimeDetails.objdbmlrptDailyWorkEntryEmployeeWise != null && objdbmlEmployeeTimeDetails.objdbmlrptDailyWorkEntryEmployeeWise.Count > 0)

@@ -230,11 +230,11 @@ namespace MVCRenneRa.Controllers
             {
                 string strUserId = Convert.ToString(Session["UserId"]);
                 List<SelectListItem> lstItem = new List<SelectListItem>();
-                DailyWorkEntryServiceReference.returndbmlEmployee ObjReturnAddress = objServiceClient.EmployeeGetByActiveStatus(blnStatus, objServiceContract.GetSecurityInfo());
+                DailyWorkEntryServiceReference.returndbmlEmployee ObjReturnEmployee = objServiceClient.EmployeeGetByActiveStatus(blnStatus, objServiceContract.GetSecurityInfo());
 
-                if (ObjReturnAddress != null && ObjReturnAddress.objdbmlStatus.StatusId == 1)
+                if (ObjReturnEmployee != null && ObjReturnEmployee.objdbmlStatus.StatusId == 1)
                 {
-                    foreach (DailyWorkEntryServiceReference.dbmlEmployeeView emp in ObjReturnAddress.objdbmlEmployeeView)
+                    foreach (DailyWorkEntryServiceReference.dbmlEmployeeView emp in ObjReturnEmployee.objdbmlEmployeeView)
                     {
                         lstItem.Add(new SelectListItem
                         {
@@ -255,7 +255,7 @@ namespace MVCRenneRa.Controllers
                 }
                 else
                 {
-                    ViewData["MSG"] = ObjReturnAddress.objdbmlStatus.Status;
+                    ViewData["MSG"] = ObjReturnEmployee.objdbmlStatus.Status;
                 }
             }
             catch (Exception ex)
@@ -285,7 +285,7 @@ namespace MVCRenneRa.Controllers
             int IntHolydaysNoThumb8 = 0;
             int IntTotalDaysWork = 0;
             int status = 99;
-            string hours = "Invalid";
+            string strMessage = "Invalid";
          
             ObservableCollection<Models.ModelDailyAttandanceImport> ModelDailyAttandanceImport = new ObservableCollection<Models.ModelDailyAttandanceImport>();
 
@@ -410,9 +410,9 @@ namespace MVCRenneRa.Controllers
                         decimal NstrTotalinInMin = IntPunch12HrsInOutTime;
                         decimal NstrExHrInmin = ExpectedHours * 60;
                         decimal TempNw = NstrTotalinInMin - NstrExHrInmin;
-                        int rhrs = 0;
-                        int rmin = Math.DivRem(Convert.ToInt32(TempNw), 60, out rhrs);
-                        BalenceTime = Convert.ToString(rmin) + ":" + rhrs;
+                        int rmin = 0;
+                        int rhrs = Math.DivRem(Convert.ToInt32(TempNw), 60, out rmin);
+                        BalenceTime = Convert.ToString(rhrs) + ":" + rmin;
                         var MinCat = BalenceTime.Split(':');
                         if (MinCat.Length == 2)
                         {
@@ -426,7 +426,7 @@ namespace MVCRenneRa.Controllers
                             }
                             else
                             {
-                                BalenceTime = Convert.ToString(rmin).PadLeft(2, '0') + ":" + Convert.ToString(rhrs).PadLeft(2, '0');
+                                BalenceTime = Convert.ToString(rhrs).PadLeft(2, '0') + ":" + Convert.ToString(rmin).PadLeft(2, '0');
                             }
                         }
                         if (BalenceTime.Contains("-"))
@@ -447,7 +447,7 @@ namespace MVCRenneRa.Controllers
                 }           
 
             
-                return Json(new { listdbmlProject = ModelDailyAttandanceImport, LackingTime = strBalenceTime, FullTimeCount = IntPunch12HrsWithoutOutTime, LessTimeCount = IntTotalDaysWork, CountTime = strExHours, TotailTime = BalenceTime, RowCount = IntPunchingDaysInInput, TotalTime = strTotalTime, PresentCount = IntHolydaysNoThumb12, Status = hours, StatusId = status }, JsonRequestBehavior.DenyGet);
+                return Json(new { listdbmlProject = ModelDailyAttandanceImport, LackingTime = strBalenceTime, FullTimeCount = IntPunch12HrsWithoutOutTime, LessTimeCount = IntTotalDaysWork, CountTime = strExHours, TotailTime = BalenceTime, RowCount = IntPunchingDaysInInput, TotalTime = strTotalTime, PresentCount = IntHolydaysNoThumb12, Status = strMessage, StatusId = status }, JsonRequestBehavior.DenyGet);
           }
         #endregion
     }

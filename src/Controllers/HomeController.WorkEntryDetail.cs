@@ -13,7 +13,7 @@ namespace MVCRenneRa.Controllers
 {
     public partial class HomeController : Controller
     {
-        #region Change On 31.05.2019
+        #region Work Entry Detail
 
         public ActionResult GetDailyWorkEntryDetailId(int DailyWorkEntryDetailId)
         {
@@ -189,12 +189,12 @@ namespace MVCRenneRa.Controllers
                     if (objlist != null && objlist.Count > 0)
                     {
                         int intDailyworkEntrymaxId = objlist.Max(a => a.DailyWorkEntryDetailId);
-                        DateTime idFromDateTime = Convert.ToDateTime(objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().FromDateTime);
+                        DateTime dtFromDateTime = Convert.ToDateTime(objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().FromDateTime);
 
                         fromdate = objlist.Where(a => a.DailyWorkEntryDetailId == intDailyworkEntrymaxId).FirstOrDefault().FromDate;
 
-                        DateTime serverServerNow = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
-                        if (idFromDateTime.TimeOfDay > serverServerNow.TimeOfDay)
+                        DateTime dtServerNow = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
+                        if (dtFromDateTime.TimeOfDay > dtServerNow.TimeOfDay)
                         {
                             mesg = "End Time must be greater than From Time.";
                             return Json(new
@@ -407,29 +407,29 @@ namespace MVCRenneRa.Controllers
                 {
                     EmployeeId = Convert.ToInt32(Session["UserId"]);
                     model.ToDate = model.FromDate;
-                    DateTime idFrmDate;
-                    DateTime idToDate;
+                    DateTime dtFromDate;
+                    DateTime dtToDate;
 
                     if (model.FromDate != null)
                     {
-                        idFrmDate = objClassUserFunctions.ToDateTime(model.FromDate).Value;
+                        dtFromDate = objClassUserFunctions.ToDateTime(model.FromDate).Value;
                     }
                     else
                     {
-                        idFrmDate = objClassUserFunctions.ToDateTimeDate(System.DateTime.Now.Date).Value;
+                        dtFromDate = objClassUserFunctions.ToDateTimeDate(System.DateTime.Now.Date).Value;
                     }
 
                     if (model.ToDate != null)
                     {
-                        idToDate = objClassUserFunctions.ToDateTime(model.ToDate).Value;
+                        dtToDate = objClassUserFunctions.ToDateTime(model.ToDate).Value;
                     }
                     else
                     {
-                        idToDate = objClassUserFunctions.ToDateTimeDate(System.DateTime.Now.Date).Value;
+                        dtToDate = objClassUserFunctions.ToDateTimeDate(System.DateTime.Now.Date).Value;
                     }
 
                     returndbmlrptDailyWorkEntryDetail objreturndbmlrptDailyWorkEntryDetail =
-                    objServiceClient.DailyWorkEntryDetailReport(EmployeeId, idFrmDate, idToDate, ToDate,
+                    objServiceClient.DailyWorkEntryDetailReport(EmployeeId, dtFromDate, dtToDate, ToDate,
                         FromDate, idCategory, objServiceContract.GetSecurityInfo());
 
                     if (objreturndbmlrptDailyWorkEntryDetail.objdbmlStatus != null && objreturndbmlrptDailyWorkEntryDetail.objdbmlStatus.StatusId == 1)

@@ -32,8 +32,8 @@ namespace MVCRenneRa.Controllers
             int EmpolyeId = 0;
 
             string FromDate = "", ToDate = "", tallyWorkHoursFormatWise = "", displayNegativeHoursFormatWise="";
-            decimal strTotlaHours = 0;
-            int strTallyMinutes = 0, sumTotalPerEmployeeMinutes=0;
+            decimal decTotalHours = 0;
+            int intTallyMinutes = 0, sumTotalPerEmployeeMinutes=0;
 
             decimal TotalRequiredHoursFormatWise = 0;
             string TotalRequiredHours = "";
@@ -79,7 +79,7 @@ namespace MVCRenneRa.Controllers
                         totalWorkingDaysPerEmployee = objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Count();
                         if (objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Count > 0)
                         {
-                            strTotlaHours = Convert.ToInt32(objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Hours));
+                            decTotalHours = Convert.ToInt32(objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Hours));
                             sumTotalPerEmployeeMinutes = objreturndbmlrptDailyWorkEntryEmployeeWise.objdbmlrptDailyWorkEntryEmployeeWise.Sum(a => a.Minuts);
 
                             #region Calc Hours
@@ -94,7 +94,7 @@ namespace MVCRenneRa.Controllers
                             #endregion
 
                             // total working Hours office and home
-                            decimal TotalWorkedHours = decimal.Add(strTotlaHours, h);
+                            decimal TotalWorkedHours = decimal.Add(decTotalHours, h);
 
                             tallyWorkHoursFormatWise = Convert.ToString(TotalWorkedHours).PadLeft(2, '0') + ":" + Convert.ToString(m).PadLeft(2, '0');
                             TotalRequiredHoursFormatWise = totalWorkingDaysPerEmployee * 9;
@@ -108,9 +108,9 @@ namespace MVCRenneRa.Controllers
                             decimal totalRequiredHoursOtherFormatWise = TotalRequiredHoursFormatWise * 60;
                             decimal differenceMinutesOther = totalWorkedMinutesOther - totalRequiredHoursOtherFormatWise;
 
-                            int HoursOther = System.Math.DivRem(System.Convert.ToInt32(differenceMinutesOther), 60, out strTallyMinutes);
+                            int HoursOther = System.Math.DivRem(System.Convert.ToInt32(differenceMinutesOther), 60, out intTallyMinutes);
 
-                            displayNegativeHoursFormatWise = Convert.ToString(HoursOther) + ":" + strTallyMinutes;
+                            displayNegativeHoursFormatWise = Convert.ToString(HoursOther) + ":" + intTallyMinutes;
                             string[] displayNegativeHoursSeparate = displayNegativeHoursFormatWise.Split(':');
 
                             if (displayNegativeHoursSeparate.Length == 2)
@@ -123,7 +123,7 @@ namespace MVCRenneRa.Controllers
                                 }
                                 else
                                 {
-                                    displayNegativeHoursFormatWise = Convert.ToString(HoursOther).PadLeft(2, '0') + ":" + Convert.ToString(strTallyMinutes).PadLeft(2, '0');
+                                    displayNegativeHoursFormatWise = Convert.ToString(HoursOther).PadLeft(2, '0') + ":" + Convert.ToString(intTallyMinutes).PadLeft(2, '0');
                                 }
                             }
 
@@ -223,8 +223,8 @@ namespace MVCRenneRa.Controllers
 
             string FromDate = "", ToDate = "", PropertyId = "", ClientId = "", ProjectId = "",
                         displayOutput = "";
-            decimal sumTotalMinutes=0;
-            int houres = 0 ,minutes = 0;
+            decimal sumTotalHours=0;
+            int sumTotalMinutes = 0 ,rowCount = 0;
             
             List<dbmlrptDailyWorkEntryDetail> objrptDailyWorkEntryDetail = new List<dbmlrptDailyWorkEntryDetail>();
 
@@ -280,16 +280,16 @@ namespace MVCRenneRa.Controllers
                         Session["rptDailyWorkEntryDetail"] = objrptDailyWorkEntryCollection;
                         if (objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Count > 0)
                         {
-                            sumTotalMinutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Hours);
-                            houres = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Minuts);
+                            sumTotalHours = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Hours);
+                            sumTotalMinutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Sum(a => a.Minuts);
 
-                            minutes = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Count();
+                            rowCount = objreturndbmlrptDailyWorkEntryDetail.objdbmlrptDailyWorkEntryDetail.Where(a => a.PropertyId != HardCodeValues.LunchBreak && !(a.PropertyId == HardCodeValues.TeaBreak)).Count();
                             
-                            TimeSpan spominutes = TimeSpan.FromMinutes(houres);
+                            TimeSpan spominutes = TimeSpan.FromMinutes(sumTotalMinutes);
                             int h = (int)spominutes.TotalHours;
                             int m = spominutes.Minutes;
 
-                            decimal TotalHours = decimal.Add(sumTotalMinutes, h);
+                            decimal TotalHours = decimal.Add(sumTotalHours, h);
                             displayOutput = Convert.ToString(TotalHours).PadLeft(2, '0') + ":" + Convert.ToString(m).PadLeft(2, '0');                            
                         }
 
@@ -312,7 +312,7 @@ namespace MVCRenneRa.Controllers
             {
                 rptDailyWorkEntry = objrptDailyWorkEntryDetail,
                 TotalTime = displayOutput,
-                RowCount = minutes,
+                RowCount = rowCount,
                 Status = retMess,
                 StatusId = retStatus
             }, JsonRequestBehavior.AllowGet);

@@ -141,11 +141,11 @@ namespace MVCRenneRa.Controllers
             // loaded.
             DateTime ServerDate = objServiceClient.GetServerDate(objServiceContract.GetSecurityInfo());
 
-            string bn = objClassUserFunctions.getDate_DDMMYYYY(ServerDate);
+            string strServerDate = objClassUserFunctions.getDate_DDMMYYYY(ServerDate);
             // ParseExact succeeds only when getDate_DDMMYYYY returns exactly dd/MM/yyyy. The text
             // is turned month-first for the service, so a day-first "05/03/…" is sent as
             // "03/05/…".
-            strCurrentDate = DateTime.ParseExact(bn, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            strCurrentDate = DateTime.ParseExact(strServerDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             DailyWorkEntryServiceReference.returndbmlEmployeeView Objresult = objServiceClient.DailyWorkEntryGetByCurrentDateEmployeeId(UserId, strCurrentDate, objServiceContract.GetSecurityInfo());
             // Session values are replaced only on success with at least one daily record.
             // Otherwise the values stored at login stay in place.
@@ -181,7 +181,7 @@ namespace MVCRenneRa.Controllers
             int saveSts = 99;
             // Sent back as Status. It stays "Invalid" even after a successful save, so callers
             // must test StatusId (1 saved, 99 not saved) and not Status.
-            string strCurrentURL = "Invalid";
+            string strStatus = "Invalid";
             List<MVCRenneRa.DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView> lstdbmlDailyWorkEntryDetailView = new List<MVCRenneRa.DailyWorkEntryServiceReference.dbmlDailyWorkEntryDetailView>();
             try
             {
@@ -222,8 +222,8 @@ namespace MVCRenneRa.Controllers
                                 string StrFromTime = SetStartTime();
                                 if (StrFromTime != null)
                                 {
-                                    DateTime ToDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                                    ObjNew.FromTime = objClassUserFunctions.ToDateTimeDate(ToDate, StrFromTime);
+                                    DateTime dtCurrentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                                    ObjNew.FromTime = objClassUserFunctions.ToDateTimeDate(dtCurrentDate, StrFromTime);
                                 }
                                 // Once rows exist, a lunch or tea break is refused while the start
                                 // time built from SetStartTime is still null by IsDateNull. The
@@ -300,26 +300,26 @@ namespace MVCRenneRa.Controllers
                             ObjNew.CategoryPropId = model.PropertyId;
                             if (model.FromTime != null)
                             {
-                                DateTime ToDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                                ObjNew.FromTime = objClassUserFunctions.ToDateTimeDate(ToDate, model.FromTime);
+                                DateTime dtCurrentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                                ObjNew.FromTime = objClassUserFunctions.ToDateTimeDate(dtCurrentDate, model.FromTime);
                             }
                             if (model.ToTime != null)
                             {
-                                DateTime ToDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                                ObjNew.ToTime = objClassUserFunctions.ToDateTimeDate(ToDate, model.ToTime);
+                                DateTime dtCurrentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                                ObjNew.ToTime = objClassUserFunctions.ToDateTimeDate(dtCurrentDate, model.ToTime);
                             }
                             // The Other fields are applied after FromTime and ToTime, so when both
                             // are posted the Other value wins. Either one replaces the start time
                             // taken from SetStartTime above.
                             if (model.FromTimeOther != null)
                             {
-                                DateTime ToDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                                ObjNew.FromTime = objClassUserFunctions.ToDateTimeDate(ToDate, model.FromTimeOther);
+                                DateTime dtCurrentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                                ObjNew.FromTime = objClassUserFunctions.ToDateTimeDate(dtCurrentDate, model.FromTimeOther);
                             }
                             if (model.ToTimeOther != null)
                             {
-                                DateTime ToDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
-                                ObjNew.ToTime = objClassUserFunctions.ToDateTimeDate(ToDate, model.ToTimeOther);
+                                DateTime dtCurrentDate = objClassUserFunctions.ToDateTime(model.CurrentDate).Value;
+                                ObjNew.ToTime = objClassUserFunctions.ToDateTimeDate(dtCurrentDate, model.ToTimeOther);
                             }
                             ObjNew.MenuName = model.MenuName;
                             ObjNew.TabName = model.TabName;
@@ -366,7 +366,7 @@ namespace MVCRenneRa.Controllers
                             {
                                 // A refused save returns the service's text in Status with
                                 // StatusId 99.
-                                strCurrentURL = Objresult.objdbmlStatus.Status;
+                                strStatus = Objresult.objdbmlStatus.Status;
                                 ViewData["MSG"] = Objresult.objdbmlStatus.Status;
                             }
 
@@ -378,10 +378,10 @@ namespace MVCRenneRa.Controllers
             {
                 // Exceptions are reported the same way, with the message in Status and StatusId
                 // 99.
-                strCurrentURL = ex.Message;
+                strStatus = ex.Message;
                 ViewData["MSG"] = ex.Message;
             }
-            return Json(new { DailyWorkSheetDetails = lstdbmlDailyWorkEntryDetailView, Status = strCurrentURL, StatusId = saveSts }, JsonRequestBehavior.AllowGet);
+            return Json(new { DailyWorkSheetDetails = lstdbmlDailyWorkEntryDetailView, Status = strStatus, StatusId = saveSts }, JsonRequestBehavior.AllowGet);
         }
 
         #endregion
